@@ -1,0 +1,8 @@
+namespace MovieCollection.Models.Enums;
+
+public enum ActionStatus
+{
+    Nothing,
+    Exit,
+    Restart
+}

@@ -1,0 +1,10 @@
+namespace MovieCollection.Models.Enums;
+
+public enum AutoAddStatus
+{
+    Ready,
+    Exists,
+    Unable,
+    Success,
+    Failed
+}

@@ -1,0 +1,9 @@
+namespace MovieCollection.Models.Enums;
+
+public enum FileTransferStatus
+{
+    NoAction,
+    Finished,
+    Error,
+    InProgress
+}

@@ -1,0 +1,10 @@
+namespace MovieCollection.Models.Enums;
+
+public enum MovieListAction
+{
+    OpenViewMovie,
+    OpenFileManager,
+    OpenEdit,
+    PlayMovie,
+    OpenMovieDirectory
+}

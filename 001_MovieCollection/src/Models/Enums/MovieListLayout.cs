@@ -1,0 +1,7 @@
+namespace MovieCollection.Models.Enums;
+
+public enum MovieListLayout
+{
+    Classic,
+    PosterView
+}

@@ -1,0 +1,8 @@
+namespace MovieCollection.Models.Enums;
+
+public enum MovieListType
+{
+    None,
+    Favorite,
+    Schedule
+}

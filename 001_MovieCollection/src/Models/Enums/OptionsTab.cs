@@ -1,0 +1,6 @@
+namespace MovieCollection.Models.Enums;
+
+public enum OptionsTab
+{
+    Folders = 1
+}

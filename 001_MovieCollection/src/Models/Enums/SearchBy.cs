@@ -1,0 +1,12 @@
+namespace MovieCollection.Models.Enums;
+
+public enum SearchBy
+{
+    MovieName,
+    SeriesName,
+    ImdbId,
+    MovieTmdbId,
+    SeriesTmdbId,
+    AnimeName,
+    AnimeId
+}

@@ -1,0 +1,9 @@
+namespace MovieCollection.Models.Enums;
+
+public enum SourceQuery
+{
+    Actors,
+    Directors,
+    Genres,
+    Folders
+}

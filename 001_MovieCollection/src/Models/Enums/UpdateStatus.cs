@@ -1,0 +1,8 @@
+namespace MovieCollection.Models.Enums;
+
+public enum UpdateStatus
+{
+    NoUpdate,
+    Available,
+    Beta
+}

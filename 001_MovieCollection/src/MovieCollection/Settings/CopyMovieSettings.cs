@@ -1,0 +1,7 @@
+namespace MovieCollection.Models
+{
+    public class CopyMovieSettings
+    {
+        public bool UseTeraCopy { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace MovieCollection.Models
+{
+    public class AccountSession
+    {
+        public string SessionId { get; set; }
+        public DateTimeOffset? LastSyncDateTimeUtc { get; set; }
+    }
+}

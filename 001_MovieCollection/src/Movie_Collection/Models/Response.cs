@@ -1,0 +1,17 @@
+using Newtonsoft.Json;
+using System.Net;
+
+namespace MovieCollection.Models
+{
+    class Response
+    {
+        [JsonIgnore]
+        public bool IsSuccess { get; set; }
+
+        [JsonIgnore]
+        public HttpStatusCode StatusCode { get; set; }
+
+        [JsonProperty("message")]
+        public string Message { get; set; }
+    }
+}

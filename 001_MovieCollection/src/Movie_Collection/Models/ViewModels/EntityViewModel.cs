@@ -1,0 +1,8 @@
+namespace MovieCollection.Models.ViewModels
+{
+    class EntityViewModel
+    {
+        public long Id { get; set; }
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace MovieCollection.Models.ViewModels
+{
+    public class ItemViewModel
+    {
+        public string Name { get; set; }
+    }
+}

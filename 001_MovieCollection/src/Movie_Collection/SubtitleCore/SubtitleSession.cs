@@ -1,0 +1,8 @@
+namespace MovieCollection.Models
+{
+    public class SubtitleSession
+    {
+        public string Service { get; set; }
+        public string SessionId { get; set; }
+    }
+}

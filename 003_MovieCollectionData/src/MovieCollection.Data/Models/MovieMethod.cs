@@ -1,0 +1,7 @@
+namespace MovieCollection.Data.Models
+{
+    public enum MovieSource
+    {
+        MyAnimeList = 2
+    }
+}
