@@ -13,7 +13,6 @@ using System.Diagnostics;
 using System.Security.Principal;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using MovieCollection.Utilities;
 
 namespace MovieCollection.Forms
 {
@@ -66,6 +65,7 @@ namespace MovieCollection.Forms
                 button.Click += ColorButton_Click;
 
                 flowLayoutPanelColors.Controls.Add(button);
+                count++;
             }
             btn_customColor.Parent = flowLayoutPanelColors;
         }

@@ -109,7 +109,7 @@ public partial class MoviesListOptionsForm : BaseForm
         Program.UserSettings.Current.MovieList.ShowSeriesAtTop = chk_seriesattop.Checked;
         Program.UserSettings.Current.MovieList.DoubleClickOnMovieAction = chk_playMovieOnDoubleClick.Checked
             ? MovieListAction.PlayMovie
-            : MovieListAction.ShowMovieInfo;
+            : MovieListAction.OpenViewMovie;
 
         Program.UserSettings.Save();
     }

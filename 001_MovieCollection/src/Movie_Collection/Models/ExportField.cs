@@ -2,7 +2,7 @@ using MovieCollection.Models.Enums;
 
 namespace MovieCollection.Models
 {
-    class ExportField
+    public class ExportField
     {
         private ExportField() { }
 

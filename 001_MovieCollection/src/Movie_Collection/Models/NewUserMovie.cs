@@ -3,7 +3,7 @@ using System;
 
 namespace MovieCollection.Models
 {
-    class NewUserMovie
+    public class NewUserMovie
     {
         [JsonProperty("score")]
         public int? Score { get; set; }

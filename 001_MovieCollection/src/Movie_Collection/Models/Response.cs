@@ -3,7 +3,7 @@ using System.Net;
 
 namespace MovieCollection.Models
 {
-    class Response
+    public class Response
     {
         [JsonIgnore]
         public bool IsSuccess { get; set; }

@@ -1,10 +1,32 @@
 using System.Data.SqlClient;
+using System.IO;
 using System.Threading.Tasks;
 
 namespace MovieCollection.Data
 {
     public static class DbOperations
     {
+        /// <summary>Creates a new empty database in the given data and log files.</summary>
+        public static void CreateDatabase(string databaseFile, string logFile)
+        {
+            var master = new SqlConnectionStringBuilder
+            {
+                DataSource = @"(localdb)\MSSQLLocalDB",
+                InitialCatalog = "master",
+                IntegratedSecurity = true
+            };
+            var query = $"CREATE DATABASE [MovieDB] ON (NAME = N'MovieDB', FILENAME = N'{databaseFile}') LOG ON (NAME = N'MovieDB_log', FILENAME = N'{logFile}')";
+
+            Directory.CreateDirectory(Path.GetDirectoryName(databaseFile));
+            using (var connection = new SqlConnection(master.ToString()))
+            using (var command = new SqlCommand(query, connection))
+            {
+                connection.Open();
+                command.ExecuteNonQuery();
+                connection.Close();
+            }
+        }
+
         public static async Task<string> GetServerVersionAsync()
         {
             string version = null;

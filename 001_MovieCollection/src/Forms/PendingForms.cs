@@ -1,0 +1,49 @@
+// Empty shells of the forms that the main window and the options open and that later issues
+// write; each shell is removed when its issue brings the real form in.
+using MovieCollection.Models.Enums;
+
+namespace MovieCollection.Forms
+{
+    public class MoviesListForm : BaseForm
+    {
+        public void SetFilterByType(bool isSeries) { }
+
+        public void SetFilterByFavorite() { }
+
+        public void SetFilterSortByDate() { }
+
+        public void SetFilterById(SearchType type, long id, string title) { }
+    }
+
+    public class SearchAndSaveForm : BaseForm { }
+
+    public class AutoAddMoviesForm : BaseForm { }
+
+    public class ActorsForm : BaseForm { }
+
+    public class DirectorsForm : BaseForm { }
+
+    public class GenresForm : BaseForm { }
+
+    public class CollectionsForm : BaseForm { }
+
+    public class StatisticsForm : BaseForm { }
+
+    public class DownloadsForm : BaseForm { }
+
+    public class CopyMovieForm : BaseForm { }
+
+    public class FileRenameForm : BaseForm { }
+
+    public class BingForm : BaseForm { }
+
+    public class ExportForm : BaseForm { }
+
+    public class SubtitleForm : BaseForm { }
+
+    public class BackupScheduleForm : BaseForm { }
+
+    public class ScheduleForm : BaseForm { }
+
+    public class UpdateRatingsForm : BaseForm { }
+}

@@ -1,0 +1,88 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace MovieCollection.Tests
+{
+    /// <summary>
+    /// A fresh data folder and the stand-in web server on a free port, set before the program's
+    /// own code is first touched; and the program's database, created through its first-run screen.
+    /// </summary>
+    public static class TestEnvironment
+    {
+        public static readonly string RepositoryRoot = FindRepositoryRoot();
+
+        private static Form UiThread;
+
+        static TestEnvironment()
+        {
+            // Forms live on one thread with a running message loop, as in the program.
+            var ready = new ManualResetEventSlim();
+            Form uiThread = null;
+            var thread = new Thread(() =>
+            {
+                uiThread = new Form();
+                _ = uiThread.Handle;
+                ready.Set();
+                Application.Run();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            ready.Wait();
+            UiThread = uiThread;
+
+            var dataPath = Path.Combine(Path.GetTempPath(), "MovieCollectionTests-" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("MOVIECOLLECTION_DATA", dataPath);
+
+            var server = Process.Start(new ProcessStartInfo("python3", $"\"{Path.Combine(RepositoryRoot, "stubs", "server", "server.py")}\" --port 0")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            var port = server.StandardOutput.ReadLine();
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => server.Kill();
+            Environment.SetEnvironmentVariable("MOVIECOLLECTION_SERVICES", $"http://127.0.0.1:{port}");
+        }
+
+        /// <summary>Starts the environment; creates the database with the first-run screen when it is missing.</summary>
+        public static void EnsureDatabase()
+        {
+            if (File.Exists(Program.DatabaseFilePath))
+                return;
+
+            OnUiThread(() =>
+            {
+                using (var form = new Forms.QuickStartForm())
+                    Click(form, "btn_newDatabase");
+            });
+        }
+
+        /// <summary>Runs the action on the forms' thread and waits for it.</summary>
+        public static void OnUiThread(Action action)
+        {
+            UiThread.Invoke(action);
+        }
+
+        public static void Click(Form form, string buttonName)
+        {
+            // Raises the button's Click as a user's click does, also while the form is not shown.
+            var button = form.GetType().GetField(buttonName, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, new object[] { EventArgs.Empty });
+        }
+
+        private static string FindRepositoryRoot()
+        {
+            var directory = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!File.Exists(Path.Combine(directory.FullName, "MovieCollection.csproj")))
+                directory = directory.Parent;
+            return directory.FullName;
+        }
+    }
+}
