@@ -16,7 +16,7 @@ namespace MovieCollection.Forms
         private void Form_Load(object sender, EventArgs e)
         {
             panel_title.BackColor = AccentColor;
-            lbl_version.Text = $"نسخه: {Application.ProductVersion}";
+            lbl_version.Text = $"نسخه: {typeof(Program).Assembly.GetName().Version.ToString()}";
             PreviewLicense();
         }
 

@@ -3,7 +3,6 @@ using System.Net.Http;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading.Tasks;
-using System.Windows.Forms;
 using MovieCollection.Constants;
 using MovieCollection.Models;
 using Newtonsoft.Json;
@@ -77,7 +76,7 @@ namespace MovieCollection.Services
             {
                 HardwareId = CurrentLicense.HardwareId,
                 MoviesCount = _movieCount,
-                ApplicationVersion = Application.ProductVersion
+                ApplicationVersion = typeof(Program).Assembly.GetName().Version.ToString()
             };
             var url = Essentials.GetServiceUrl(Links.MainUrl, "/app") + "/api/license";
             var content = new StringContent(JsonConvert.SerializeObject(request), Encoding.UTF8, "application/json");
