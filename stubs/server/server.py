@@ -3,6 +3,7 @@
 
 One local server on 127.0.0.1; each service lives under its own path prefix:
   /app   the program's own server: licence (always refuses) and the latest release.
+  /tmdb  The Movie Database API v3 (/tmdb/3/...) and its images (/tmdb/t/p/<size>/<file>).
 Every answer is computed from the request and data.json beside this file.
 Usage: server.py [--port N]   (N = 0 picks a free port; the chosen port is printed on the first line)
 """
@@ -10,6 +11,8 @@ import argparse
 import json
 import os
 import re
+import struct
+import zlib
 from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
 from urllib.parse import urlparse, parse_qs
 
@@ -35,6 +38,183 @@ def license_(request, body):
 def latest_release(request, body):
     releases = sorted(DATA["releases"], key=lambda r: [int(p) for p in r["version"].split(".")])
     return (200, releases[-1]) if releases else (404, {"message": "no release"})
+
+
+# ---------------------------------------------------------------- TMDb
+TMDB = DATA["tmdb"]
+PEOPLE = {p["id"]: p for p in TMDB["people"]}
+
+
+def person(person_id):
+    p = PEOPLE[person_id]
+    return {"id": p["id"], "name": p["name"], "profile_path": f"/person{p['id']}.png"}
+
+
+def movie_base(m):
+    return {"id": m["id"], "title": m["title"], "original_title": m["title"], "overview": m["overview"],
+            "release_date": m["release_date"], "original_language": m["original_language"],
+            "poster_path": f"/movie{m['id']}.png", "genre_ids": m["genre_ids"]}
+
+
+def tv_base(t):
+    return {"id": t["id"], "name": t["name"], "original_name": t["name"], "overview": t["overview"],
+            "first_air_date": t["first_air_date"], "original_language": t["original_language"],
+            "origin_country": t["origin_country"], "poster_path": f"/tv{t['id']}.png", "genre_ids": t["genre_ids"]}
+
+
+def genres(kind, ids):
+    return [g for g in TMDB["genres"][kind] if g["id"] in ids]
+
+
+def credits(item):
+    return {"cast": [dict(person(i), character=c) for i, c in item["cast"]],
+            "crew": [dict(person(i), job=j) for i, j in item["crew"]]}
+
+
+def find(kind, item_id):
+    return next((x for x in TMDB[kind] if x["id"] == int(item_id)), None)
+
+
+def matches(text, query):
+    return query.strip().lower() in text.lower()
+
+
+def paged(results):
+    return 200, {"page": 1, "results": results, "total_pages": 1, "total_results": len(results)}
+
+
+def not_found():
+    return 404, {"status_code": 34, "status_message": "The resource you requested could not be found."}
+
+
+@route("GET", "/tmdb/3/search/movie")
+def tmdb_search_movie(request, body):
+    year = request.query.get("year")
+    return paged([movie_base(m) for m in TMDB["movies"] if matches(m["title"], request.query.get("query", ""))
+                  and (not year or m["release_date"].startswith(year))])
+
+
+@route("GET", "/tmdb/3/search/tv")
+def tmdb_search_tv(request, body):
+    year = request.query.get("first_air_date_year")
+    return paged([tv_base(t) for t in TMDB["tv"] if matches(t["name"], request.query.get("query", ""))
+                  and (not year or t["first_air_date"].startswith(year))])
+
+
+@route("GET", "/tmdb/3/search/collection")
+def tmdb_search_collection(request, body):
+    return paged([{"id": c["id"], "name": c["name"]} for c in TMDB["collections"]
+                  if matches(c["name"], request.query.get("query", ""))])
+
+
+@route("GET", "/tmdb/3/search/person")
+def tmdb_search_person(request, body):
+    return paged([person(p["id"]) for p in TMDB["people"] if matches(p["name"], request.query.get("query", ""))])
+
+
+@route("GET", "/tmdb/3/find/(?P<external_id>[^/]+)")
+def tmdb_find(request, body, external_id):
+    return 200, {"movie_results": [movie_base(m) for m in TMDB["movies"] if m["imdb_id"] == external_id],
+                 "tv_results": [tv_base(t) for t in TMDB["tv"] if t["imdb_id"] == external_id]}
+
+
+@route("GET", "/tmdb/3/movie/(?P<movie_id>\d+)")
+def tmdb_movie(request, body, movie_id):
+    m = find("movies", movie_id)
+    if not m:
+        return not_found()
+    collection = next((c for c in TMDB["collections"] if c["id"] == m.get("collection")), None)
+    return 200, dict(movie_base(m), imdb_id=m["imdb_id"], runtime=m["runtime"], genres=genres("movie", m["genre_ids"]),
+                     spoken_languages=[{"iso_639_1": m["original_language"], "name": m["language"]}],
+                     production_countries=[{"name": m["country"]}], credits=credits(m),
+                     belongs_to_collection=collection and {"id": collection["id"], "name": collection["name"]},
+                     release_dates={"results": [{"iso_3166_1": "US", "release_dates": [{"certification": m["certification"]}]}]})
+
+
+@route("GET", "/tmdb/3/tv/(?P<tv_id>\d+)")
+def tmdb_tv(request, body, tv_id):
+    t = find("tv", tv_id)
+    if not t:
+        return not_found()
+    return 200, dict(tv_base(t), episode_run_time=t["episode_run_time"], genres=genres("tv", t["genre_ids"]),
+                     created_by=[person(i) for i in t["created_by"]], credits=credits(t),
+                     external_ids={"imdb_id": t["imdb_id"]},
+                     content_ratings={"results": [{"iso_3166_1": "US", "rating": t["content_rating"]}]})
+
+
+def episodes(season):
+    return [{"season_number": season["season_number"], "episode_number": n, "name": name, "overview": overview, "air_date": air}
+            for n, (name, overview, air) in enumerate(season["episodes"], 1)]
+
+
+@route("GET", "/tmdb/3/tv/(?P<tv_id>\d+)/season/(?P<season>\d+)")
+def tmdb_season(request, body, tv_id, season):
+    s = next((x for x in (find("tv", tv_id) or {}).get("seasons", []) if x["season_number"] == int(season)), None)
+    return (200, {"name": s["name"], "season_number": s["season_number"], "episodes": episodes(s)}) if s else not_found()
+
+
+@route("GET", "/tmdb/3/tv/(?P<tv_id>\d+)/season/(?P<season>\d+)/episode/(?P<episode>\d+)")
+def tmdb_episode(request, body, tv_id, season, episode):
+    status, s = tmdb_season(request, body, tv_id, season)
+    e = [x for x in s.get("episodes", []) if x["episode_number"] == int(episode)] if status == 200 else []
+    return (200, e[0]) if e else not_found()
+
+
+@route("GET", "/tmdb/3/(?P<kind>movie|tv)/(?P<item_id>\d+)/(?P<what>images|translations|videos|recommendations)")
+def tmdb_item_extra(request, body, kind, item_id, what):
+    item = find("movies" if kind == "movie" else "tv", item_id)
+    if not item:
+        return not_found()
+    if what == "images":
+        return 200, {"id": item["id"], "posters": [{"file_path": f"/{kind}{item['id']}-{n}.png"} for n in range(1, 4)]}
+    if what == "translations":
+        return 200, {"id": item["id"], "translations": [
+            {"iso_639_1": t["iso_639_1"], "english_name": t["english_name"],
+             "data": {"title": t.get("title", ""), "name": t.get("name", ""), "overview": t["overview"]}} for t in item["translations"]]}
+    if what == "videos":
+        return 200, {"id": item["id"], "results": [{"key": f"trailer{item['id']}", "site": "YouTube", "type": "Trailer", "name": "Official Trailer"}]}
+    others = [x for x in TMDB["movies" if kind == "movie" else "tv"] if x["id"] != item["id"]
+              and set(x["genre_ids"]) & set(item["genre_ids"])]
+    return paged([(movie_base if kind == "movie" else tv_base)(x) for x in others])
+
+
+@route("GET", "/tmdb/3/collection/(?P<collection_id>\d+)")
+def tmdb_collection(request, body, collection_id):
+    c = next((x for x in TMDB["collections"] if x["id"] == int(collection_id)), None)
+    return (200, {"id": c["id"], "name": c["name"], "parts": [movie_base(find("movies", i)) for i in c["parts"]]}) if c else not_found()
+
+
+@route("GET", "/tmdb/3/genre/(?P<kind>movie|tv)/list")
+def tmdb_genres(request, body, kind):
+    return 200, {"genres": TMDB["genres"][kind]}
+
+
+@route("GET", "/tmdb/3/person/(?P<person_id>\d+)/(?P<kind>movie|tv)_credits")
+def tmdb_person_credits(request, body, person_id, kind):
+    items = TMDB["movies" if kind == "movie" else "tv"]
+    credited = [x for x in items if int(person_id) in [i for i, _ in x["cast"] + x["crew"]]]
+    return 200, {"cast": [(movie_base if kind == "movie" else tv_base)(x) for x in credited], "crew": []}
+
+
+@route("GET", "/tmdb/3/(?P<what>trending|discover)/(?P<kind>movie|tv)(/day|/week)?")
+def tmdb_lists(request, body, what, kind):
+    wanted = {int(g) for g in request.query.get("with_genres", "").split(",") if g}
+    items = [x for x in TMDB["movies" if kind == "movie" else "tv"] if not wanted or wanted & set(x["genre_ids"])]
+    return paged([(movie_base if kind == "movie" else tv_base)(x) for x in items])
+
+
+def blank_png(width, height):
+    raw = b"".join(b"\0" + b"\xc0\xc0\xc0" * width for _ in range(height))
+    def chunk(kind, data):
+        return struct.pack(">I", len(data)) + kind + data + struct.pack(">I", zlib.crc32(kind + data) & 0xffffffff)
+    return (b"\x89PNG\r\n\x1a\n" + chunk(b"IHDR", struct.pack(">IIBBBBB", width, height, 8, 2, 0, 0, 0))
+            + chunk(b"IDAT", zlib.compress(raw)) + chunk(b"IEND", b""))
+
+
+@route("GET", "/tmdb/t/p/(?P<size>\w+)/(?P<name>[^/]+)")
+def tmdb_image(request, body, size, name):
+    width = int(size[1:]) if size[1:].isdigit() else 500
+    return 200, blank_png(width, width * 3 // 2)
 
 
 class Handler(BaseHTTPRequestHandler):

@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using Newtonsoft.Json;
+
+namespace MovieCollection.TheMovieDatabase.Models
+{
+	public class BasicResult<T>
+	{
+		[JsonProperty("id")]
+		public int Id { get; set; }
+
+		[JsonProperty("results")]
+		public List<T> Results { get; set; } = new List<T>();
+	}
+
+	public class PagedResult<T> : BasicResult<T>
+	{
+		[JsonProperty("page")]
+		public int Page { get; set; }
+
+		[JsonProperty("total_pages")]
+		public int TotalPages { get; set; }
+
+		[JsonProperty("total_results")]
+		public int TotalResults { get; set; }
+	}
+}
