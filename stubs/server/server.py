@@ -4,6 +4,8 @@
 One local server on 127.0.0.1; each service lives under its own path prefix:
   /app   the program's own server: licence (always refuses) and the latest release.
   /tmdb  The Movie Database API v3 (/tmdb/3/...) and its images (/tmdb/t/p/<size>/<file>).
+  /omdb  OMDb (/omdb/?i=, ?t=, ?s=).
+  /mal   MyAnimeList API v2 (/mal/v2/anime...) and its images (/mal/cdn/...).
 Every answer is computed from the request and data.json beside this file.
 Usage: server.py [--port N]   (N = 0 picks a free port; the chosen port is printed on the first line)
 """
@@ -32,6 +34,21 @@ def route(method, pattern):
 def license_(request, body):
     hardware_id = (body or {}).get("hardware_id")
     return 403, {"message": f"لایسنسی برای این دستگاه ({hardware_id}) ثبت نشده است."}
+
+
+MISSING = []
+
+
+@route("GET", "/app/api/ratings")
+def ratings(request, body):
+    wanted = request.query.get("imdb_ids", "").split(",")
+    return 200, {"Response": True, "Movies": [r for r in DATA["ratings"] if r["ImdbId"] in wanted]}
+
+
+@route("POST", "/app/api/movies/missing")
+def missing_movie(request, body):
+    MISSING.append((body or {}).get("imdb_id"))
+    return 200, {"message": "ok", "missing": MISSING}
 
 
 @route("GET", "/app/api/releases/latest")
@@ -215,6 +232,68 @@ def blank_png(width, height):
 def tmdb_image(request, body, size, name):
     width = int(size[1:]) if size[1:].isdigit() else 500
     return 200, blank_png(width, width * 3 // 2)
+
+
+# ---------------------------------------------------------------- OMDb
+@route("GET", "/omdb/")
+def omdb(request, body):
+    q = request.query
+    items = DATA["omdb"]
+    if "i" in q:
+        found = [m for m in items if m["imdbID"] == q["i"]]
+    elif "t" in q or "s" in q:
+        found = [m for m in items if matches(m["Title"], q.get("t") or q.get("s"))
+                 and (not q.get("y") or m["Year"] == q["y"]) and (not q.get("type") or m["Type"] == q["type"])]
+    else:
+        return 200, {"Response": "False", "Error": "Incorrect IMDb ID."}
+    if not found:
+        return 200, {"Response": "False", "Error": "Movie not found!"}
+    if "s" in q:
+        return 200, {"Response": "True", "totalResults": str(len(found)), "Search": [
+            {"Title": m["Title"], "Year": m["Year"], "imdbID": m["imdbID"], "Type": m["Type"],
+             "Poster": f"http://{request.headers['Host']}/tmdb/t/p/w300/{m['imdbID']}.png"} for m in found]}
+    return 200, dict(found[0], Response="True", Poster=f"http://{request.headers['Host']}/tmdb/t/p/w300/{found[0]['imdbID']}.png")
+
+
+# ---------------------------------------------------------------- MyAnimeList
+def mal_picture(anime_id, n=1):
+    base = f"https://cdn.myanimelist.net/images/anime/{anime_id}/{n}"
+    return {"medium": base + ".jpg", "large": base + "l.jpg"}
+
+
+def mal_anime(anime, fields):
+    item = {"id": anime["id"], "title": anime["title"], "main_picture": mal_picture(anime["id"])}
+    for field in fields:
+        if field in anime:
+            item[field] = anime[field]
+    if "pictures" in fields:
+        item["pictures"] = [mal_picture(anime["id"], n) for n in range(1, 4)]
+    if "recommendations" in fields:
+        item["recommendations"] = [{"node": {"id": a["id"], "title": a["title"], "main_picture": mal_picture(a["id"])}}
+                                   for a in DATA["mal"] if a["id"] != anime["id"]]
+    return item
+
+
+@route("GET", "/mal/v2/anime")
+def mal_search(request, body):
+    query = request.query.get("q", "")
+    if len(query) < 3:
+        return 400, {"error": "invalid q"}
+    fields = request.query.get("fields", "").split(",")
+    return 200, {"data": [{"node": mal_anime(a, fields)} for a in DATA["mal"] if matches(a["title"], query)]}
+
+
+@route("GET", "/mal/v2/anime/(?P<anime_id>\d+)")
+def mal_details(request, body, anime_id):
+    anime = next((a for a in DATA["mal"] if a["id"] == int(anime_id)), None)
+    if not anime:
+        return 404, {"error": "not_found"}
+    return 200, mal_anime(anime, request.query.get("fields", "").split(","))
+
+
+@route("GET", "/mal/cdn/images/.*")
+def mal_image(request, body):
+    return 200, blank_png(225, 320)
 
 
 class Handler(BaseHTTPRequestHandler):

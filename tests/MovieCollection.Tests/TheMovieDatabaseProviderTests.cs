@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Threading.Tasks;
+using MovieCollection.MovieLibrary;
 using MovieCollection.MovieLibrary.Models;
 using MovieCollection.TheMovieDatabase.Enums;
 using Xunit;
@@ -31,7 +32,7 @@ namespace MovieCollection.Tests
             Assert.Null(await provider.GetMovieByNameAsync("inception", MovieType.Movie, "1990"));
 
             var translations = await provider.GetTranslationsBySourceIdAsync(movie.SourceId, movie.Type);
-            Assert.Equal("تلقین", translations.Single(x => x.Language == "fa").Title);
+            Assert.Equal("تلقین", translations.Single(x => x.Language == "Persian").Title);
         }
 
         [Fact]

@@ -15,9 +15,12 @@ namespace MovieCollection.Forms
         public void SetFilterById(SearchType type, long id, string title) { }
     }
 
-    public class SearchAndSaveForm : BaseForm { }
-
     public class AutoAddMoviesForm : BaseForm { }
+
+    public class FileManagerForm : BaseForm
+    {
+        public FileManagerForm(long movieId, bool showJumpCheckBox = false) { }
+    }
 
     public class ActorsForm : BaseForm { }
 

@@ -47,7 +47,7 @@ namespace MovieCollection.Forms
             InitializeSearchType();
             InitializeDefaultValues();
 
-            _movieSource = Essentials.GetTheMovieDatabaseProvider(PosterSize.Large);
+            _movieSource = Essentials.GetTheMovieDatabaseProvider(PosterSize.W500);
             _cacheSource = Essentials.GetOpenMovieDatabaseProvider();
             _animeSource = Essentials.GetMyAnimeListProvider();
             _cacheService = new CacheService(Program.HttpClient);
@@ -433,7 +433,7 @@ namespace MovieCollection.Forms
 
             try
             {
-                var thumbnailProvider = Essentials.GetTheMovieDatabaseProvider(PosterSize.Thumbnail);
+                var thumbnailProvider = Essentials.GetTheMovieDatabaseProvider(PosterSize.W154);
                 List<MovieViewModel> movies = null;
                 if (searchBy == SearchBy.MovieName)
                 {
@@ -521,7 +521,7 @@ namespace MovieCollection.Forms
         private async Task GetTranslationsAsync(MovieViewModel model)
         {
             if (model.Source != Source.TheMovieDatabase ||
-                Program.UserSettings.Current.Application.SourceLanguage == TmdbLanguage.En)
+                Program.UserSettings.Current.Application.SourceLanguage == SourceLanguage.English)
             {
                 return;
             }

@@ -8,7 +8,7 @@ using System.Linq;
 namespace MovieCollection
 {
 
-    public static class MovieExtensions
+    public static partial class MovieExtensions
     {
         public static decimal? GetImdbRating(this Movie movie)
         {

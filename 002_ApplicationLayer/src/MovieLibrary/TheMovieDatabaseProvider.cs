@@ -66,7 +66,7 @@ namespace MovieCollection.MovieLibrary
             return result.Translations
                 .Select(x => new TranslationViewModel
                 {
-                    Language = x.Iso6391,
+                    Language = x.EnglishName,
                     Title = string.IsNullOrWhiteSpace(x.Data?.Title) ? x.Data?.Name : x.Data.Title,
                     Overview = x.Data?.Overview,
                 })

@@ -6,7 +6,7 @@ using MovieCollection.MovieLibrary.Models;
 
 namespace MovieCollection
 {
-	internal static class MovieExtensions
+	public static partial class MovieExtensions
 	{
 		public static Movie GetLocalMovie(this MovieViewModel model)
 		{

@@ -17,8 +17,11 @@ namespace MovieCollection.MovieLibrary.Models
         public string Runtime { get; set; }
         public string Rated { get; set; }
         public string Awards { get; set; }
+        public string Status { get; set; }
+        public int? NumberOfSeasons { get; set; }
         public string ImdbId { get; set; }
         public decimal? ImdbRating { get; set; }
+        public string ImdbVotes { get; set; }
         public int? MetaScore { get; set; }
         public int? RottenScore { get; set; }
         public string PosterUrl { get; set; }
@@ -31,18 +34,21 @@ namespace MovieCollection.MovieLibrary.Models
         public object SourceObject { get; set; }
     }
 
+    public enum Source
+    {
+        TheMovieDatabase,
+        OpenMovieDatabase,
+        MyAnimeList
+    }
+}
+
+namespace MovieCollection.MovieLibrary
+{
     public enum MovieType
     {
         Movie,
         Series,
         Episode,
         Game
-    }
-
-    public enum Source
-    {
-        TheMovieDatabase,
-        OpenMovieDatabase,
-        MyAnimeList
     }
 }

@@ -78,7 +78,7 @@ namespace MovieCollection.TheMovieDatabase.Models
 		public List<SeasonEpisode> Episodes { get; set; } = new List<SeasonEpisode>();
 	}
 
-	public class SeasonEpisode
+	public class BaseEpisode
 	{
 		[JsonProperty("name")]
 		public string Name { get; set; }
@@ -94,5 +94,9 @@ namespace MovieCollection.TheMovieDatabase.Models
 
 		[JsonProperty("air_date")]
 		public string AirDate { get; set; }
+	}
+
+	public class SeasonEpisode : BaseEpisode
+	{
 	}
 }

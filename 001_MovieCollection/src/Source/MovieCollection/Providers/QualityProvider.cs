@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using MovieCollection.Models.Enums;
+
+namespace MovieCollection.Providers
+{
+    /// <summary>Reads a movie file's quality (resolution, release, codec, bit depth, HDR) from its name.</summary>
+    internal static class QualityProvider
+    {
+        private static readonly (QualityType Type, string Name, string Pattern)[] Qualities =
+        {
+            (QualityType.Resolution, "2160p", @"2160p|4k|uhd"),
+            (QualityType.Resolution, "1080p", @"1080p"),
+            (QualityType.Resolution, "720p", @"720p"),
+            (QualityType.Resolution, "480p", @"480p"),
+            (QualityType.Release, "BluRay", @"blu-?ray|bdrip|brrip"),
+            (QualityType.Release, "WEB-DL", @"web-?dl"),
+            (QualityType.Release, "WEBRip", @"web-?rip"),
+            (QualityType.Release, "HDTV", @"hdtv"),
+            (QualityType.Release, "DVDRip", @"dvdrip"),
+            (QualityType.Codec, "x265", @"x265|h\.?265|hevc"),
+            (QualityType.Codec, "x264", @"x264|h\.?264|avc"),
+            (QualityType.BitDepth, "10bit", @"10-?bit"),
+            (QualityType.Hdr, "HDR", @"hdr10\+?|hdr|dolby\.?vision"),
+        };
+
+        public static string GetMovieQualityAsString(string filePath)
+        {
+            var name = Path.GetFileNameWithoutExtension(filePath);
+            var found = new List<string>();
+            foreach (var group in Qualities.GroupBy(x => x.Type))
+            {
+                var quality = group.FirstOrDefault(x => Regex.IsMatch(name, $@"(?<![a-z0-9])({x.Pattern})(?![a-z0-9])", RegexOptions.IgnoreCase));
+                if (quality.Name != null)
+                    found.Add(quality.Name);
+            }
+            return string.Join(" ", found);
+        }
+    }
+}
