@@ -67,7 +67,13 @@ namespace MovieCollection.Tests
         /// <summary>Runs the action on the forms' thread and waits for it.</summary>
         public static void OnUiThread(Action action)
         {
-            UiThread.Invoke(action);
+            UiThread.Invoke((Action)(() =>
+            {
+                // The forms' awaits continue on this thread, as they do under the program's Application.Run.
+                if (!(SynchronizationContext.Current is WindowsFormsSynchronizationContext))
+                    SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                action();
+            }));
         }
 
         public static void Click(Form form, string buttonName)
