@@ -42,7 +42,7 @@ namespace MovieCollection.Forms
             listView1.Items.Clear();
             for (var i = 0; i < _items.Count; i++)
             {
-                listView1.Items.Add(new ListViewItem(_items[i].Text, i.ToString()) { Tag = _items[i] });
+                listView1.Items.Add(new ListViewItem(_items[i].Text) { Tag = _items[i] });
             }
         }
 
@@ -56,8 +56,10 @@ namespace MovieCollection.Forms
                 try
                 {
                     var bytes = await Program.HttpClient.GetByteArrayAsync(_items[i].ImageUrl);
-                    if (!IsDisposed)
-                        imageList1.Images.Add(i.ToString(), Image.FromStream(new MemoryStream(bytes)));
+                    if (IsDisposed)
+                        return;
+                    imageList1.Images.Add(i.ToString(), Image.FromStream(new MemoryStream(bytes)));
+                    listView1.Items[i].ImageKey = i.ToString();
                 }
                 catch (Exception ex)
                 {
