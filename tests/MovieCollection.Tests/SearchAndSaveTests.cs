@@ -58,7 +58,7 @@ namespace MovieCollection.Tests
         private static async Task<long?> SaveAsync(SearchAndSaveForm form, string imdbId)
         {
             await WaitUntilAsync(() => Get<PictureBox>(form, "pictureBox_cover").Image != null);
-            TestEnvironment.OnUiThread(() => TestEnvironment.Click(form, "btn_save"));
+            TestEnvironment.ClickLater(form, "btn_save");
             await WaitUntilAsync(() => Get<ToolStripItem>(form, "lbl_status").ForeColor == Color.Crimson || MovieDataStore.GetMovieIdByImdbId(imdbId) != null);
             await Task.Delay(500);
 
@@ -96,6 +96,24 @@ namespace MovieCollection.Tests
             Assert.True(MovieDataStore.IsMovieBelongsToAnyCollection(movieId.Value));
             Assert.True(MovieFileDataStore.IsFileExistsWithFullPath(file));
             Assert.True(File.Exists(Path.Combine(Program.MoviesPosterDirectory, $"{movieId}.jpg")));
+        }
+
+        [Fact]
+        public async Task SavingTheSameMovieAgainIsRefused()
+        {
+            var first = await SearchAsync("interstellar", SearchBy.MovieName);
+            var movieId = await SaveAsync(first, "tt0816692");
+            TestEnvironment.OnUiThread(first.Close);
+            var count = await MovieDataStore.GetMoviesCountAsync(Program.ConnectionString);
+
+            var second = await SearchAsync("interstellar", SearchBy.MovieName);
+            Assert.Equal(movieId, await SaveAsync(second, "tt0816692"));
+            await Task.Delay(500);
+            var messages = TestEnvironment.ConfirmMessageBoxes();
+            TestEnvironment.OnUiThread(second.Close);
+
+            Assert.Contains(messages, x => x.Contains("این فیلم قبلاً در نرم افزار ثبت شده است"));
+            Assert.Equal(count, await MovieDataStore.GetMoviesCountAsync(Program.ConnectionString));
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -75,6 +76,28 @@ namespace MovieCollection.Tests
                 action();
             }));
         }
+
+        /// <summary>Clicks the button on the forms' thread without waiting, so that a message box it shows can be answered.</summary>
+        public static void ClickLater(Form form, string buttonName)
+        {
+            UiThread.BeginInvoke((Action)(() => OnUiThread(() => Click(form, buttonName))));
+        }
+
+        /// <summary>Confirms the message boxes that are open, as a user would; returns their texts.</summary>
+        public static string[] ConfirmMessageBoxes()
+        {
+            string[] texts = null;
+            OnUiThread(() =>
+            {
+                var boxes = Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList();
+                texts = boxes.Select(x => string.Join(" ", x.Controls.Cast<Control>().Select(c => c.Text).Append(GetMessageBoxText(x)))).ToArray();
+                boxes.ForEach(x => x.Close());
+            });
+            return texts;
+        }
+
+        private static string GetMessageBoxText(Form box) =>
+            box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(box) as string;
 
         public static void Click(Form form, string buttonName)
         {
