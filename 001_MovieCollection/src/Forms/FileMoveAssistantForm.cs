@@ -1,10 +1,9 @@
 using System;
 using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 using MovieCollection.Data;
 using MovieCollection.Data.Models;
-using MovieCollection.Models.Enums;
+using MovieCollection.Providers;
 using Serilog;
 
 namespace MovieCollection.Forms
@@ -52,16 +51,8 @@ namespace MovieCollection.Forms
 
         private string GetDestinationPath(string baseFolder)
         {
-            var invalid = Path.GetInvalidFileNameChars();
-            var name = new string(_movie.Name.Select(c => invalid.Contains(c) ? ' ' : c).ToArray()).Trim();
-            var nameAndYear = string.IsNullOrWhiteSpace(_movie.Year) ? name : $"{name} ({_movie.Year})";
-
             var option = Program.UserSettings.Current.Application.GetCreateFolderOption(_movie.IsSeries);
-            var folder = option == CreateFolderOption.NameOnly ? name
-                : option == CreateFolderOption.YearFolderWithNameAndYear ? Path.Combine(_movie.Year ?? string.Empty, nameAndYear)
-                : nameAndYear;
-
-            var directory = Path.Combine(baseFolder, folder);
+            var directory = FolderProvider.GetFolderPath(_movie, baseFolder, option);
             var moveAssist = Program.UserSettings.Current.MoveAssist;
             if (_movie.IsSeries && moveAssist.CreateSeasonDirectory)
                 directory = Path.Combine(directory, $"Season {_season:D2}");

@@ -17,10 +17,6 @@ namespace MovieCollection.Forms
 
     public class AutoAddMoviesForm : BaseForm { }
 
-    public class FileManagerForm : BaseForm
-    {
-        public FileManagerForm(long movieId, bool showJumpCheckBox = false) { }
-    }
 
     public class ActorsForm : BaseForm { }
 

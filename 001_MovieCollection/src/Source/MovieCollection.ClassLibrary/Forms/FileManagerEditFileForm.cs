@@ -277,7 +277,7 @@ public partial class FileManagerEditFileForm : BaseForm
         try
         {
             pic_doubletick.Visible = false;
-            var tmdb = Essentials.GetTheMovieDatabaseProvider(PosterSize.w92);
+            var tmdb = Essentials.GetTheMovieDatabaseProvider(PosterSize.W92);
             var tmdbId = await tmdb.GetSourceIdByImdbIdAsync(_movieImdbId!);
             if (string.IsNullOrEmpty(tmdbId))
             {

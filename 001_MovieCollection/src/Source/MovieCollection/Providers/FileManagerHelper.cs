@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using MovieCollection.Data;
 using MovieCollection.Data.Models;
+using MovieCollection.Models.Enums;
 
 namespace MovieCollection.Providers
 {
@@ -15,6 +16,19 @@ namespace MovieCollection.Providers
                 .Where(folder => IsDirectoryInBaseFolder(filePath, folder.Path))
                 .OrderByDescending(folder => folder.Path.Length)
                 .FirstOrDefault();
+        }
+
+        public static string GetFolderOptionTitle(CreateFolderOption option)
+        {
+            switch (option)
+            {
+                case CreateFolderOption.NameOnly:
+                    return "نام فیلم";
+                case CreateFolderOption.YearFolderWithNameAndYear:
+                    return "سال فیلم / نام فیلم (سال تولید)";
+                default:
+                    return "نام فیلم (سال تولید)";
+            }
         }
 
         public static bool IsDirectoryInBaseFolder(string path, string baseFolder)

@@ -26,6 +26,9 @@ namespace MovieCollection.Providers
             (QualityType.Hdr, "HDR", @"hdr10\+?|hdr|dolby\.?vision"),
         };
 
+        /// <summary>The names of the qualities, in the order a quality string lists them.</summary>
+        public static IEnumerable<string> QualityNames => Qualities.Select(x => x.Name);
+
         public static string GetMovieQualityAsString(string filePath)
         {
             var name = Path.GetFileNameWithoutExtension(filePath);

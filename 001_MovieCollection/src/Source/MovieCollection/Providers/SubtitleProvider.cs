@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -7,16 +8,23 @@ namespace MovieCollection.Providers
 {
     internal static class SubtitleProvider
     {
-        /// <summary>Whether a subtitle file of the same name ("name.srt", "name.fa.srt") stands beside the movie file.</summary>
+        /// <summary>Whether a subtitle file of the same name stands beside the movie file.</summary>
         public static bool IsFileHaveSubtitle(string filePath)
+        {
+            return GetAvailableSubtitleFiles(filePath).Any();
+        }
+
+        /// <summary>The subtitle files of the same name ("name.srt", "name.fa.srt") beside the movie file.</summary>
+        public static IEnumerable<string> GetAvailableSubtitleFiles(string filePath)
         {
             var directory = Path.GetDirectoryName(filePath);
             if (string.IsNullOrEmpty(directory) || !Directory.Exists(directory))
-                return false;
+                return Enumerable.Empty<string>();
 
             var name = Path.GetFileNameWithoutExtension(filePath);
-            return Directory.EnumerateFiles(directory, name + "*")
-                .Any(file => FileTypes.IsSubtitleTypeSupported(Path.GetExtension(file)));
+            return Directory.EnumerateFiles(directory, name + ".*")
+                .Where(file => FileTypes.IsSubtitleTypeSupported(Path.GetExtension(file)))
+                .ToList();
         }
 
         /// <summary>Whether the file's name says it is dubbed.</summary>
