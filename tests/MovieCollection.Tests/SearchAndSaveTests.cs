@@ -24,10 +24,10 @@ namespace MovieCollection.Tests
             Program.UserSettings.Current.Search.IsAutoAddCollectionPromoted = true;
         }
 
-        private static T Get<T>(Form form, string name) =>
+        internal static T Get<T>(Form form, string name) =>
             (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 
-        private static async Task WaitUntilAsync(Func<bool> condition)
+        internal static async Task WaitUntilAsync(Func<bool> condition)
         {
             for (var i = 0; i < 100; i++)
             {

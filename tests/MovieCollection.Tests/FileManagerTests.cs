@@ -1,0 +1,53 @@
+using System.IO;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using MovieCollection.Data;
+using MovieCollection.Forms;
+using Xunit;
+using static MovieCollection.Tests.SearchAndSaveTests;
+
+namespace MovieCollection.Tests
+{
+    /// <summary>The file manager window, driven through its own controls.</summary>
+    public class FileManagerTests
+    {
+        public FileManagerTests()
+        {
+            TestEnvironment.EnsureDatabase();
+        }
+
+        [Fact]
+        public async Task AddsAnEpisodeFileInsideTheBaseFolder()
+        {
+            var folder = Path.Combine(Program.MainDataPath, "Series") + Path.DirectorySeparatorChar;
+            var file = Path.Combine(folder, "Show", "Show.S02E05.2160p.WEB-DL.x265.mkv");
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            File.WriteAllText(file, "episode");
+            File.WriteAllText(Path.ChangeExtension(file, ".fa.srt"), "subtitle");
+            MovieFolderDataStore.AddNewBaseFolder("Series", folder);
+            var movieId = await MovieDataStore.AddNewMovieAsync(new Data.Models.Movie { Name = "Show", Year = "2020", IsSeries = true });
+            await MovieDataStore.SetMovieBaseFolderAsync(movieId, MovieFolderDataStore.GetMovieFolders().Find(x => x.Path == folder).Id);
+
+            FileManagerForm form = null;
+            TestEnvironment.OnUiThread(() =>
+            {
+                form = new FileManagerForm(movieId);
+                form.Show();
+                Get<NumericUpDown>(form, "num_season").Value = 2;
+                Get<NumericUpDown>(form, "num_episode").Value = 5;
+                Get<CheckBox>(form, "chk_subtitle").Checked = Providers.SubtitleProvider.IsFileHaveSubtitle(file);
+                Get<TextBox>(form, "txt_filepath").Text = file;
+                TestEnvironment.Click(form, "btn_addfile");
+            });
+            await WaitUntilAsync(() => MovieFileDataStore.IsFileExistsWithFullPath(file));
+            await Task.Delay(300);
+            TestEnvironment.OnUiThread(form.Close);
+
+            var stored = MovieFileDataStore.GetFilesByMovieId(movieId).Find(x => x.Path == Path.Combine("Show", Path.GetFileName(file)));
+            Assert.Equal(2, stored.Season);
+            Assert.Equal(5, stored.Episode);
+            Assert.True(stored.HasSubtitle);
+            Assert.Equal("2160p WEB-DL x265", (await MovieDataStore.GetMovieByIdAsync(movieId)).Quality);
+        }
+    }
+}
