@@ -4,15 +4,11 @@ using MovieCollection.Models.Enums;
 
 namespace MovieCollection.Forms
 {
-    public class MoviesListForm : BaseForm
+    public class MovieForm : BaseForm
     {
-        public void SetFilterByType(bool isSeries) { }
+        public MovieForm(long id) { }
 
-        public void SetFilterByFavorite() { }
-
-        public void SetFilterSortByDate() { }
-
-        public void SetFilterById(SearchType type, long id, string title) { }
+        public void SetExpandedOnLoad() { }
     }
 
     public class AutoAddMoviesForm : BaseForm { }
