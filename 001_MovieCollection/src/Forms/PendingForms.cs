@@ -4,12 +4,6 @@ using MovieCollection.Models.Enums;
 
 namespace MovieCollection.Forms
 {
-    public class MovieForm : BaseForm
-    {
-        public MovieForm(long id) { }
-
-        public void SetExpandedOnLoad() { }
-    }
 
     public class AutoAddMoviesForm : BaseForm { }
 
