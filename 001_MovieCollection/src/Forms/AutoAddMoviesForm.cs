@@ -14,7 +14,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using MovieCollection.Constants;
-using MovieCollection.Controls;
 using MovieCollection.Data;
 using MovieCollection.Data.Models;
 using MovieCollection.Models;
@@ -25,7 +24,6 @@ using MovieCollection.MovieLibrary.Models;
 using MovieCollection.Providers;
 using MovieCollection.Services;
 using MovieFileLibrary;
-using ImageListViewCore;
 using Serilog;
 
 namespace MovieCollection.Forms
@@ -607,7 +605,7 @@ namespace MovieCollection.Forms
                     return false;
                 }
 
-                if (selected.Source == Source.TMDb)
+                if (selected.Source == Source.TheMovieDatabase)
                 {
                     SetStatus("در حال دریافت اطلاعات تکمیلی...");
                     var movieDetail = await _movieSource.GetMovieBySourceIdAsync(selected.SourceId, selected.Type);
@@ -724,7 +722,7 @@ namespace MovieCollection.Forms
             {
                 var selected = (MovieViewModel)e.Item.SourceObject;
 
-                if (selected.Source == Source.TMDb)
+                if (selected.Source == Source.TheMovieDatabase)
                 {
                     form.SetStatus("درحال دریافت اطلاعات تکمیلی...", false);
                     selected = await _movieSource.GetMovieBySourceIdAsync(selected.SourceId, selected.Type);
@@ -1003,7 +1001,7 @@ namespace MovieCollection.Forms
 
                 var isDubbed = SubtitleProvider.IsFileDubbed(item.Path);
                 if (isDubbed)
-                    await MovieDataStore.SetMovieDubbedAsync(movieId);
+                    await MovieDataStore.SetMovieDubbedAsync(movieId, true);
 
                 return true;
             }
@@ -1015,9 +1013,28 @@ namespace MovieCollection.Forms
             }
         }
 
+        private async Task GetRatingsAsync(MovieViewModel model)
+        {
+            try
+            {
+                var ratings = await _cacheService.GetMovieRatingAsync(model.ImdbId);
+                if (ratings == null)
+                    return;
+
+                model.ImdbRating = ratings.ImdbRating ?? model.ImdbRating;
+                model.ImdbVotes = ratings.ImdbVotes ?? model.ImdbVotes;
+                model.MetaScore = ratings.MetaScore ?? model.MetaScore;
+                model.RottenScore = ratings.RottenScore ?? model.RottenScore;
+            }
+            catch (Exception ex)
+            {
+                Log.Error(ex, "Error while getting ratings.");
+            }
+        }
+
         private async Task GetTranslationsAsync(MovieViewModel model)
         {
-            if (Program.UserSettings.Current.Application.SourceLanguage == SourceLanguage.NONE)
+            if (Program.UserSettings.Current.Application.SourceLanguage == SourceLanguage.English)
                 return;
 
             var currentLanguage = Program.UserSettings.Current.Application.SourceLanguage.ToString();

@@ -5,7 +5,6 @@ using MovieCollection.Models.Enums;
 namespace MovieCollection.Forms
 {
 
-    public class AutoAddMoviesForm : BaseForm { }
 
 
     public class ActorsForm : BaseForm { }

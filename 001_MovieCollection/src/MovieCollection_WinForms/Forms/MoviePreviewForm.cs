@@ -6,7 +6,7 @@ using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
 using Manina.Windows.Forms;
-using Manina.Windows.Forms.ImageListViewRenderers;
+using MovieCollection.MovieLibrary;
 using MovieCollection.MovieLibrary.Models;
 using MovieCollection.Providers;
 
@@ -193,6 +193,37 @@ public partial class MoviePreviewForm : BaseForm
         if (lbl_extra.Text.Length != 0)
             lbl_extra.Text += " · ";
         lbl_extra.Text += value;
+    }
+
+    private void PreviewData(MovieViewModel movie)
+    {
+        lbl_title.Text = movie.GetDisplayTitle();
+        lbl_genre.Text = string.Join(", ", movie.Genres);
+        lbl_plot.Text = movie.GetAlternativeOverviewOrDefault();
+        lbl_awards.Text = string.IsNullOrWhiteSpace(movie.Awards) ? "-" : movie.Awards;
+
+        lbl_extra.Text = string.Empty;
+        AddExtra(movie.Year);
+        AddExtra(movie.Country);
+        AddExtra(movie.Language);
+        AddExtra(movie.Rated);
+        AddExtra(string.IsNullOrEmpty(movie.Runtime) ? null : movie.Runtime + " min");
+
+        if (!string.IsNullOrEmpty(movie.PosterUrl))
+            pictureBoxCover.LoadAsync(movie.PosterUrl);
+
+        btn_imdb.Visible = movie.ImdbId.IsImdbIdValid();
+        btn_link.Visible = movie.GetSourceUrl() != null;
+
+        PreviewCast(movie.Cast);
+        PreviewRatings(movie);
+        PreviewCrew(movie);
+        PreviewStatus(movie.Status);
+    }
+
+    private void LinkMenu_Click(object sender, EventArgs e)
+    {
+        ProcessProvider.LaunchUrl(_movie.GetSourceUrl());
     }
 
     private void ImdbMenu_Click(object sender, EventArgs e)

@@ -1,0 +1,78 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using MovieCollection.Data;
+using MovieCollection.Data.Models;
+using MovieCollection.Forms;
+using MovieCollection.Models.Enums;
+using MovieCollection.Models.ViewModels;
+using Xunit;
+using static MovieCollection.Tests.SearchAndSaveTests;
+
+namespace MovieCollection.Tests
+{
+    /// <summary>The auto-add window: scan a folder, add the ready files, scan again.</summary>
+    public class AutoAddMoviesTests
+    {
+        public AutoAddMoviesTests()
+        {
+            TestEnvironment.EnsureDatabase();
+        }
+
+        private static async Task<Dictionary<string, AutoAddStatus>> ScanAsync(AutoAddMoviesForm form)
+        {
+            TestEnvironment.OnUiThread(() =>
+            {
+                Get<List<AutoMovieViewModel>>(form, "_models")?.Clear();
+                TestEnvironment.Click(form, "btn_scan");
+            });
+            await WaitUntilAsync(() => Get<List<AutoMovieViewModel>>(form, "_models")?.Count == 4);
+            return Get<List<AutoMovieViewModel>>(form, "_models").ToDictionary(x => Path.GetFileName(x.Path), x => x.Status);
+        }
+
+        [Fact]
+        public async Task ScansAddsTheReadyFilesAndFindsThemOnTheNextScan()
+        {
+            var folder = Path.Combine(Program.MainDataPath, "Library") + Path.DirectorySeparatorChar;
+            var scan = Path.Combine(folder, "Downloads");
+            Directory.CreateDirectory(scan);
+            foreach (var name in new[] { "Inception.2010.1080p.mkv", "Breaking.Bad.S01E03.mkv", "The.Matrix.tt0133093.mkv", "clip.mkv", "notes.txt" })
+                File.WriteAllText(Path.Combine(scan, name), name);
+            MovieFolderDataStore.AddNewBaseFolder("Library", folder);
+
+            AutoAddMoviesForm form = null;
+            TestEnvironment.OnUiThread(() =>
+            {
+                form = new AutoAddMoviesForm();
+                form.Show();
+                var folders = Get<ComboBox>(form, "cmb_folder");
+                folders.SelectedItem = folders.Items.Cast<MovieFolder>().Single(x => x.Path == folder);
+                Get<TextBox>(form, "txt_filePath").Text = scan;
+            });
+
+            var first = await ScanAsync(form);
+            Assert.Equal(AutoAddStatus.Ready, first["Inception.2010.1080p.mkv"]);
+            Assert.Equal(AutoAddStatus.Ready, first["Breaking.Bad.S01E03.mkv"]);
+            Assert.Equal(AutoAddStatus.Unable, first["The.Matrix.tt0133093.mkv"]);
+            Assert.Equal(AutoAddStatus.Unable, first["clip.mkv"]);
+
+            TestEnvironment.ClickLater(form, "btn_perform");
+            string[] summary = null;
+            await WaitUntilAsync(() => Application.OpenForms.Cast<Form>().Any(x => x.GetType().Name == "MessageBoxForm"));
+            summary = TestEnvironment.ConfirmMessageBoxes();
+            Assert.Contains(summary, x => x.Contains("تعداد فایل های ثبت شده: 2"));
+
+            Assert.True(MovieFileDataStore.IsFileExistsWithFullPath(Path.Combine(scan, "Inception.2010.1080p.mkv")));
+            var seriesId = MovieDataStore.GetMovieIdByImdbId("tt0903747");
+            Assert.NotNull(seriesId);
+            Assert.Contains(MovieFileDataStore.GetFilesByMovieId(seriesId.Value), x => x.Season == 1 && x.Episode == 3);
+
+            var second = await ScanAsync(form);
+            TestEnvironment.OnUiThread(form.Close);
+            Assert.Equal(AutoAddStatus.Exists, second["Inception.2010.1080p.mkv"]);
+            Assert.Equal(AutoAddStatus.Exists, second["Breaking.Bad.S01E03.mkv"]);
+        }
+    }
+}
