@@ -1,12 +1,7 @@
 // Empty shells of the forms that the main window and the options open and that later issues
 // write; each shell is removed when its issue brings the real form in.
-using MovieCollection.Models.Enums;
-
 namespace MovieCollection.Forms
 {
-
-
-
     public class ActorsForm : BaseForm { }
 
     public class DirectorsForm : BaseForm { }
