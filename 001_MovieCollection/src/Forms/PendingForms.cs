@@ -2,14 +2,6 @@
 // write; each shell is removed when its issue brings the real form in.
 namespace MovieCollection.Forms
 {
-    public class ActorsForm : BaseForm { }
-
-    public class DirectorsForm : BaseForm { }
-
-    public class GenresForm : BaseForm { }
-
-    public class CollectionsForm : BaseForm { }
-
     public class StatisticsForm : BaseForm { }
 
     public class DownloadsForm : BaseForm { }

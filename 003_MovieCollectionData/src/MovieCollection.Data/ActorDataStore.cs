@@ -65,6 +65,43 @@ namespace MovieCollection.Data
             }
         }
 
+        public static async Task UpdateActorAsync(long actorId, string name)
+        {
+            using (var con = new SqlConnection(DbOptions.ConnectionString))
+            using (var cmd = new SqlCommand("UPDATE tbl_actors SET a_name=@name WHERE a_id=@id", con))
+            {
+                cmd.Parameters.Clear();
+                cmd.Parameters.AddWithValue("id", actorId);
+                cmd.Parameters.AddWithValue("name", name);
+
+                await con.OpenAsync();
+                await cmd.ExecuteNonQueryAsync();
+                con.Close();
+            }
+        }
+
+        public static async Task DeleteActorAsync(long actorId)
+        {
+            using (var con = new SqlConnection(DbOptions.ConnectionString))
+            using (var cmd = new SqlCommand())
+            {
+                cmd.Connection = con;
+                cmd.CommandText = "SELECT Count(m_id) FROM tbl_movie_actors WHERE a_id = @id";
+                cmd.Parameters.Clear();
+                cmd.Parameters.AddWithValue("id", actorId);
+
+                await con.OpenAsync();
+                var x = await cmd.ExecuteScalarAsync();
+
+                if ((int)x != 0)
+                    throw new Exception("برای این بازیگر فیلم ثبت شده است. حذف امکان پذیر نیست.\u200F");
+
+                cmd.CommandText = "DELETE FROM tbl_actors WHERE a_id = @id";
+                await cmd.ExecuteNonQueryAsync();
+                con.Close();
+            }
+        }
+
         public static async Task DeleteAllActorsAsync()
         {
             using (var con = new SqlConnection(DbOptions.ConnectionString))
