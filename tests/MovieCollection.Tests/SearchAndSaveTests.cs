@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using MovieCollection.Data;
@@ -24,8 +23,7 @@ namespace MovieCollection.Tests
             Program.UserSettings.Current.Search.IsAutoAddCollectionPromoted = true;
         }
 
-        internal static T Get<T>(Form form, string name) =>
-            (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        internal static T Get<T>(Form form, string name) => (T)TestEnvironment.GetField(form, name);
 
         internal static async Task WaitUntilAsync(Func<bool> condition)
         {

@@ -83,17 +83,37 @@ namespace MovieCollection.Tests
             UiThread.BeginInvoke((Action)(() => OnUiThread(() => Click(form, buttonName))));
         }
 
-        /// <summary>Confirms the message boxes that are open, as a user would; returns their texts.</summary>
-        public static string[] ConfirmMessageBoxes()
+        /// <summary>Answers the message boxes that are open, as a user would (closes them, or clicks the named button); returns their texts.</summary>
+        public static string[] ConfirmMessageBoxes(string button = null)
         {
             string[] texts = null;
             OnUiThread(() =>
             {
                 var boxes = Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList();
                 texts = boxes.Select(x => string.Join(" ", x.Controls.Cast<Control>().Select(c => c.Text).Append(GetMessageBoxText(x)))).ToArray();
-                boxes.ForEach(x => x.Close());
+                foreach (var box in boxes)
+                {
+                    if (button == null)
+                        box.Close();
+                    else
+                        box.Controls.OfType<Button>().First(x => x.Text.Replace("&", "") == button).PerformClick();
+                }
             });
             return texts;
+        }
+
+        public static bool IsMessageBoxOpen() => Application.OpenForms.Cast<Form>().Any(x => x.GetType().Name == "MessageBoxForm");
+
+        /// <summary>A control of the form, declared in its class or a base class.</summary>
+        public static object GetField(Form form, string name)
+        {
+            for (var type = form.GetType(); type != null; type = type.BaseType)
+            {
+                var field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+                if (field != null)
+                    return field.GetValue(form);
+            }
+            throw new MissingFieldException(form.GetType().Name, name);
         }
 
         private static string GetMessageBoxText(Form box) =>
@@ -102,7 +122,7 @@ namespace MovieCollection.Tests
         public static void Click(Form form, string buttonName)
         {
             // Raises the button's Click as a user's click does, also while the form is not shown.
-            var button = form.GetType().GetField(buttonName, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            var button = GetField(form, buttonName);
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, new object[] { EventArgs.Empty });
         }
 

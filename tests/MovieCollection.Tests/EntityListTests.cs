@@ -1,0 +1,82 @@
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using MovieCollection.Data;
+using MovieCollection.Forms;
+using Xunit;
+using static MovieCollection.Tests.SearchAndSaveTests;
+
+namespace MovieCollection.Tests
+{
+    /// <summary>The directors and genres windows: counts, refused delete, rename.</summary>
+    public class EntityListTests
+    {
+        public EntityListTests()
+        {
+            TestEnvironment.EnsureDatabase();
+        }
+
+        private static T Open<T>(string name) where T : EntityListForm, new()
+        {
+            T form = null;
+            TestEnvironment.OnUiThread(() =>
+            {
+                form = new T();
+                form.Show();
+                var grid = Get<DataGridView>(form, "dataGridView1");
+                var row = grid.Rows.Cast<DataGridViewRow>().First(x => (string)x.Cells[0].Value == name);
+                grid.CurrentCell = row.Cells[0];
+                row.Selected = true;
+            });
+            return form;
+        }
+
+        [Fact]
+        public async Task DirectorWithMoviesIsCountedAndItsDeleteRefused()
+        {
+            var movieId = await MovieDataStore.AddNewMovieAsync(new Data.Models.Movie { Name = "Directed", Year = "2000" });
+            await DirectorDataStore.AddDirectorsToMovieAsync(movieId, new[] { "Kept Director" });
+            var form = Open<DirectorsForm>("Kept Director");
+            var count = 0;
+            TestEnvironment.OnUiThread(() => count = (int)Get<DataGridView>(form, "dataGridView1").SelectedRows[0].Cells[1].Value);
+
+            TestEnvironment.ClickLater(form, "btn_delete");
+            await WaitUntilAsync(TestEnvironment.IsMessageBoxOpen);
+            TestEnvironment.ConfirmMessageBoxes("Yes");
+            await WaitUntilAsync(TestEnvironment.IsMessageBoxOpen);
+            var refusal = TestEnvironment.ConfirmMessageBoxes();
+            TestEnvironment.OnUiThread(form.Close);
+
+            Assert.Equal(1, count);
+            Assert.Contains(refusal, x => x.Contains("برای این کارگردان فیلم ثبت شده است"));
+            Assert.NotNull(await DirectorDataStore.GetDirectorIdByNameAsync("Kept Director"));
+        }
+
+        [Fact]
+        public async Task GenreRenameRefusesAnEmptyName()
+        {
+            var genreId = await GenreDataStore.AddNewGenreAsync("Old Genre");
+            var form = Open<GenresForm>("Old Genre");
+
+            foreach (var name in new[] { "", "New Genre" })
+            {
+                TestEnvironment.ClickLater(form, "btn_rename");
+                await WaitUntilAsync(() => Application.OpenForms.OfType<SelectNameForm>().Any());
+                TestEnvironment.OnUiThread(() =>
+                {
+                    var dialog = Application.OpenForms.OfType<SelectNameForm>().Single();
+                    Get<TextBox>(dialog, "txt_name").Text = name;
+                    TestEnvironment.ClickLater(dialog, "btn_ok");
+                });
+                if (name.Length == 0)
+                {
+                    await WaitUntilAsync(TestEnvironment.IsMessageBoxOpen);
+                    Assert.Contains(TestEnvironment.ConfirmMessageBoxes(), x => x.Contains("نام وارد نشده است"));
+                    Assert.Equal(genreId, await GenreDataStore.GetGenreIdByNameAsync("Old Genre"));
+                }
+            }
+            await WaitUntilAsync(() => GenreDataStore.GetGenreIdByNameAsync("New Genre").Result == genreId);
+            TestEnvironment.OnUiThread(form.Close);
+        }
+    }
+}
