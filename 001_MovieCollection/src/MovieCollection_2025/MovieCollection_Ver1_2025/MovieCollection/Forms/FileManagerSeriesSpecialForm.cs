@@ -43,7 +43,7 @@ namespace MovieCollection.Forms
             {
                 var seasonTreeNode = new TreeNode
                 {
-                    Text = directory.Replace(basePath + "\\", ""),
+                    Text = directory.Replace(basePath + Path.DirectorySeparatorChar, ""),
                     Tag = "NODELETE",
                     ForeColor = Color.Green,
                 };
@@ -52,7 +52,7 @@ namespace MovieCollection.Forms
                 {
                     seasonTreeNode.Nodes.Add(new TreeNode
                     {
-                        Text = subDirectory.Replace(directory + "\\", ""),
+                        Text = subDirectory.Replace(directory + Path.DirectorySeparatorChar, ""),
                         Tag = "NODELETE",
                         ForeColor = Color.Green,
                     });
@@ -95,7 +95,7 @@ namespace MovieCollection.Forms
                 PrintRecursive(seasonTreeNode);
                 try
                 {
-                    var seasonFolderPath = _basePath + "\\" + seasonTreeNode.Text;
+                    var seasonFolderPath = _basePath + Path.DirectorySeparatorChar + seasonTreeNode.Text;
                     if (!Directory.Exists(seasonFolderPath))
                     {
                         Directory.CreateDirectory(seasonFolderPath);
@@ -119,7 +119,7 @@ namespace MovieCollection.Forms
                 PrintRecursive(childTreeNode);
                 try
                 {
-                    var childFolderPath = _basePath + "\\" + treeNode.Text + "\\" + childTreeNode.Text;
+                    var childFolderPath = _basePath + Path.DirectorySeparatorChar + treeNode.Text + Path.DirectorySeparatorChar + childTreeNode.Text;
                     if (!Directory.Exists(childFolderPath))
                     {
                         Directory.CreateDirectory(childFolderPath);
