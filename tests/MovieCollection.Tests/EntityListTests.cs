@@ -8,7 +8,7 @@ using static MovieCollection.Tests.SearchAndSaveTests;
 
 namespace MovieCollection.Tests
 {
-    /// <summary>The directors and genres windows: counts, refused delete, rename.</summary>
+    /// <summary>The directors, genres and collections windows: counts, refused delete, rename, a collection's parts.</summary>
     public class EntityListTests
     {
         public EntityListTests()
@@ -50,6 +50,28 @@ namespace MovieCollection.Tests
             Assert.Equal(1, count);
             Assert.Contains(refusal, x => x.Contains("برای این کارگردان فیلم ثبت شده است"));
             Assert.NotNull(await DirectorDataStore.GetDirectorIdByNameAsync("Kept Director"));
+        }
+
+        [Fact]
+        public async Task CollectionShowsItsMembersAndTheOnlineParts()
+        {
+            var movieId = await MovieDataStore.GetMovieIdByNameAsync("The Matrix", "1999")
+                          ?? await MovieDataStore.AddNewMovieAsync(new Data.Models.Movie { Name = "The Matrix", Year = "1999" });
+            var collectionId = await CollectionDataStore.GetOrAddNewCollectionAsync("The Matrix Collection");
+            if (!MovieDataStore.IsMovieBelongsToAnyCollection(movieId))
+                await MovieDataStore.AddMovieToCollectionAsync(movieId, collectionId);
+
+            var form = Open<CollectionsForm>("The Matrix Collection");
+            TestEnvironment.OnUiThread(() => TestEnvironment.Click(form, "btn_parts"));
+            await WaitUntilAsync(() => (Get<DataGridView>(form, "dataGridView_movies").DataSource as System.Collections.IList)?.Count == 2);
+
+            Models.ViewModels.CollectionMovieViewModel[] movies = null;
+            TestEnvironment.OnUiThread(() => movies = ((System.Collections.IList)Get<DataGridView>(form, "dataGridView_movies").DataSource)
+                .Cast<Models.ViewModels.CollectionMovieViewModel>().ToArray());
+            TestEnvironment.OnUiThread(form.Close);
+
+            Assert.Equal("حذف از لیست", movies.Single(x => x.Title == "The Matrix").ActionText);
+            Assert.Equal("ثبت فیلم", movies.Single(x => x.Title == "The Matrix Reloaded").ActionText);
         }
 
         [Fact]
