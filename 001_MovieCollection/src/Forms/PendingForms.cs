@@ -2,10 +2,6 @@
 // write; each shell is removed when its issue brings the real form in.
 namespace MovieCollection.Forms
 {
-    public class StatisticsForm : BaseForm { }
-
-    public class DownloadsForm : BaseForm { }
-
     public class CopyMovieForm : BaseForm { }
 
     public class FileRenameForm : BaseForm { }

@@ -1,11 +1,21 @@
 using System;
+using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Threading.Tasks;
+using Dapper;
 
 namespace MovieCollection.Data
 {
     public static class DownloadDataStore
     {
+        public static async Task<List<Models.Download>> GetDownloadsAsync()
+        {
+            using (var connection = new SqlConnection(DbOptions.ConnectionString))
+            {
+                return (await connection.QueryAsync<Models.Download>("SELECT dl_id Id, dl_title Title, dl_filesize FileSize, dl_link Link FROM tbl_downloadlist ORDER BY dl_id")).AsList();
+            }
+        }
+
         public static void AddNewDownload(string title, string url, string fileSize)
         {
             using (var con = new SqlConnection(DbOptions.ConnectionString))
