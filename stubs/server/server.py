@@ -6,6 +6,7 @@ One local server on 127.0.0.1; each service lives under its own path prefix:
   /tmdb  The Movie Database API v3 (/tmdb/3/...) and its images (/tmdb/t/p/<size>/<file>).
   /omdb  OMDb (/omdb/?i=, ?t=, ?s=).
   /mal   MyAnimeList API v2 (/mal/v2/anime...) and its images (/mal/cdn/...).
+  /bing  Bing's image archive (/bing/HPImageArchive.aspx) and its images (/bing/th?id=...).
 Every answer is computed from the request and data.json beside this file.
 Usage: server.py [--port N]   (N = 0 picks a free port; the chosen port is printed on the first line)
 """
@@ -220,8 +221,8 @@ def tmdb_lists(request, body, what, kind):
     return paged([(movie_base if kind == "movie" else tv_base)(x) for x in items])
 
 
-def blank_png(width, height):
-    raw = b"".join(b"\0" + b"\xc0\xc0\xc0" * width for _ in range(height))
+def blank_png(width, height, color=(0xc0, 0xc0, 0xc0)):
+    raw = b"".join(b"\0" + bytes(color) * width for _ in range(height))
     def chunk(kind, data):
         return struct.pack(">I", len(data)) + kind + data + struct.pack(">I", zlib.crc32(kind + data) & 0xffffffff)
     return (b"\x89PNG\r\n\x1a\n" + chunk(b"IHDR", struct.pack(">IIBBBBB", width, height, 8, 2, 0, 0, 0))
@@ -294,6 +295,22 @@ def mal_details(request, body, anime_id):
 @route("GET", "/mal/cdn/images/.*")
 def mal_image(request, body):
     return 200, blank_png(225, 320)
+
+
+# ---------------------------------------------------------------- Bing image archive
+@route("GET", "/bing/HPImageArchive.aspx")
+def bing_archive(request, body):
+    start, count = int(request.query.get("idx", 0)), int(request.query.get("n", 8))
+    images = [{"url": f"/th?id=OHR.Image{i}_1920x1080.jpg", "urlbase": f"/th?id=OHR.Image{i}", "title": b["title"],
+               "copyright": b["copyright"], "copyrightlink": f"https://www.bing.com/search?q={b['title'].replace(' ', '+')}"}
+              for i, b in enumerate(DATA["bing"])][start:start + count]
+    return 200, {"images": images}
+
+
+@route("GET", "/bing/th")
+def bing_image(request, body):
+    index = int(re.search(r"Image(\d+)", request.query.get("id", "")).group(1))
+    return 200, blank_png(320, 180, tuple(DATA["bing"][index]["color"]))
 
 
 class Handler(BaseHTTPRequestHandler):

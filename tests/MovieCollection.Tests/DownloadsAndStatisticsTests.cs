@@ -10,7 +10,7 @@ using static MovieCollection.Tests.SearchAndSaveTests;
 
 namespace MovieCollection.Tests
 {
-    /// <summary>The download list and the statistics windows.</summary>
+    /// <summary>The download list, statistics and Bing windows.</summary>
     public class DownloadsAndStatisticsTests
     {
         public DownloadsAndStatisticsTests()
@@ -46,6 +46,27 @@ namespace MovieCollection.Tests
             var stored = (await DownloadDataStore.GetDownloadsAsync()).Single(x => x.Title == "Kept Download");
             Assert.Equal("https://downloads.example/kept.mkv", stored.Link);
             Assert.Equal("2 GB", stored.FileSize);
+        }
+
+        [Fact]
+        public async Task BingImageBecomesTheWallpaper()
+        {
+            BingForm form = null;
+            TestEnvironment.OnUiThread(() =>
+            {
+                form = new BingForm();
+                form.Show();
+            });
+            await WaitUntilAsync(() => Get<ListBox>(form, "listBox1").Items.Count == 3);
+            TestEnvironment.OnUiThread(() => Get<ListBox>(form, "listBox1").SelectedIndex = 2);
+
+            TestEnvironment.ClickLater(form, "btn_wallpaper");
+            await WaitUntilAsync(TestEnvironment.IsMessageBoxOpen);
+            TestEnvironment.ConfirmMessageBoxes();
+            TestEnvironment.OnUiThread(form.Close);
+
+            using (var wallpaper = new System.Drawing.Bitmap(Program.MainWallpaperFileName))
+                Assert.Equal(System.Drawing.Color.FromArgb(60, 120, 60), wallpaper.GetPixel(10, 10));
         }
 
         [Fact]

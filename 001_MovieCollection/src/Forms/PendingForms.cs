@@ -6,8 +6,6 @@ namespace MovieCollection.Forms
 
     public class FileRenameForm : BaseForm { }
 
-    public class BingForm : BaseForm { }
-
     public class ExportForm : BaseForm { }
 
     public class SubtitleForm : BaseForm { }
