@@ -4,8 +4,6 @@ namespace MovieCollection.Forms
 {
     public class CopyMovieForm : BaseForm { }
 
-    public class FileRenameForm : BaseForm { }
-
     public class ExportForm : BaseForm { }
 
     public class SubtitleForm : BaseForm { }
