@@ -2,8 +2,6 @@
 // write; each shell is removed when its issue brings the real form in.
 namespace MovieCollection.Forms
 {
-    public class CopyMovieForm : BaseForm { }
-
     public class ExportForm : BaseForm { }
 
     public class SubtitleForm : BaseForm { }
