@@ -6,8 +6,6 @@ namespace MovieCollection.Forms
 
     public class SubtitleForm : BaseForm { }
 
-    public class BackupScheduleForm : BaseForm { }
-
     public class ScheduleForm : BaseForm { }
 
     public class UpdateRatingsForm : BaseForm { }
