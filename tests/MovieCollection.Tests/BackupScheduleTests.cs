@@ -1,4 +1,6 @@
 using System.IO;
+using System.Threading.Tasks;
+using MovieCollection.Data;
 using System.Windows.Forms;
 using MovieCollection.Forms;
 using MovieCollection.Services;
@@ -7,12 +9,35 @@ using static MovieCollection.Tests.SearchAndSaveTests;
 
 namespace MovieCollection.Tests
 {
-    /// <summary>The automatic backup window creates and deletes the backup task (Task Scheduler stand-in).</summary>
+    /// <summary>The options' automatic backup and ratings update windows.</summary>
     public class BackupScheduleTests
     {
         public BackupScheduleTests()
         {
             TestEnvironment.EnsureDatabase();
+        }
+
+        [Fact]
+        public async Task RatingsUpdateChangesStoredScores()
+        {
+            var movieId = MovieDataStore.GetMovieIdByImdbId("tt1375666")
+                          ?? await MovieDataStore.AddNewMovieAsync(new Data.Models.Movie { Name = "Inception", Year = "2010", ImdbId = "tt1375666" });
+            await MovieDataStore.SetMovieRatingsAsync(movieId, null, null, null);
+
+            UpdateRatingsForm form = null;
+            TestEnvironment.OnUiThread(() =>
+            {
+                form = new UpdateRatingsForm();
+                form.Show();
+                TestEnvironment.Click(form, "btn_start");
+            });
+            await WaitUntilAsync(() => Get<Button>(form, "btn_start").Enabled);
+            TestEnvironment.OnUiThread(form.Close);
+
+            var movie = await MovieDataStore.GetMovieByIdAsync(movieId);
+            Assert.Equal(8.8m, movie.ImdbScore);
+            Assert.Equal(74, movie.MetaScore);
+            Assert.Equal(87, movie.RottenScore);
         }
 
         [Fact]

@@ -7,6 +7,4 @@ namespace MovieCollection.Forms
     public class SubtitleForm : BaseForm { }
 
     public class ScheduleForm : BaseForm { }
-
-    public class UpdateRatingsForm : BaseForm { }
 }
