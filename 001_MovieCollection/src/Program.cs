@@ -1,10 +1,13 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Net.Http;
 using System.Windows.Forms;
+using MovieCollection.Constants;
 using MovieCollection.Data;
 using MovieCollection.Forms;
+using MovieCollection.Providers;
 using MovieCollection.Services;
 using Serilog;
 
@@ -58,7 +61,27 @@ namespace MovieCollection
 
             try
             {
-                Application.Run(new MainForm());
+                switch (args.FirstOrDefault())
+                {
+                    case Arguments.Backup:
+                        Application.Run(new BackupForm());
+                        break;
+                    case Arguments.AutoBackup:
+                        AutoBackup();
+                        break;
+                    case Arguments.DeleteSchedule:
+                        SchedulerService.DeleteTask(SchedulerService.NotifyTaskName);
+                        break;
+                    case Arguments.DeleteAutoBackup:
+                        SchedulerService.DeleteTask(SchedulerService.BackupTaskName);
+                        break;
+                    case Arguments.OpenDataDirectory:
+                        ProcessProvider.LaunchDirectory(MainDataPath);
+                        break;
+                    default:
+                        Application.Run(new MainForm());
+                        break;
+                }
             }
             catch (Exception ex)
             {
@@ -69,6 +92,20 @@ namespace MovieCollection
             {
                 Log.CloseAndFlush();
             }
+        }
+
+        /// <summary>The scheduled backup: a backup file in the backup folder of the options, without a window.</summary>
+        private static void AutoBackup()
+        {
+            var directory = UserSettings.Current.Application.BackupDirectory;
+            if (string.IsNullOrEmpty(directory) || !DatabaseProvider.DatabaseFileExist())
+            {
+                Log.Warning("Automatic backup skipped: no backup folder or no database.");
+                return;
+            }
+
+            BackupService.Backup(Path.Combine(directory, BackupService.GetBackupFileName(DateTime.Now)));
+            Log.Information("Automatic backup saved in {Directory}.", directory);
         }
     }
 }

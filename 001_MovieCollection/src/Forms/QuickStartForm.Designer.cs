@@ -20,6 +20,7 @@ namespace MovieCollection.Forms
             this.lbl_info = new System.Windows.Forms.Label();
             this.btn_newDatabase = new System.Windows.Forms.Button();
             this.btn_exit = new System.Windows.Forms.Button();
+            this.btn_restore = new System.Windows.Forms.Button();
             this.panel_title.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -53,6 +54,14 @@ namespace MovieCollection.Forms
             this.btn_newDatabase.Text = "ایجاد دیتابیس جدید";
             this.btn_newDatabase.Click += new System.EventHandler(this.NewDatabaseButton_Click);
             // 
+            // btn_restore
+            // 
+            this.btn_restore.Location = new System.Drawing.Point(240, 160);
+            this.btn_restore.Name = "btn_restore";
+            this.btn_restore.Size = new System.Drawing.Size(200, 35);
+            this.btn_restore.Text = "بازیابی پشتیبان";
+            this.btn_restore.Click += new System.EventHandler(this.RestoreButton_Click);
+            // 
             // btn_exit
             // 
             this.btn_exit.Location = new System.Drawing.Point(20, 120);
@@ -63,7 +72,8 @@ namespace MovieCollection.Forms
             // 
             // QuickStartForm
             // 
-            this.ClientSize = new System.Drawing.Size(460, 175);
+            this.ClientSize = new System.Drawing.Size(460, 215);
+            this.Controls.Add(this.btn_restore);
             this.Controls.Add(this.btn_exit);
             this.Controls.Add(this.btn_newDatabase);
             this.Controls.Add(this.lbl_info);
@@ -87,5 +97,6 @@ namespace MovieCollection.Forms
         private System.Windows.Forms.Label lbl_info;
         private System.Windows.Forms.Button btn_newDatabase;
         private System.Windows.Forms.Button btn_exit;
+        private System.Windows.Forms.Button btn_restore;
     }
 }

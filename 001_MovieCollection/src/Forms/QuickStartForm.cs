@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using MovieCollection.Data;
 using MovieCollection.Models.Enums;
+using MovieCollection.Services;
 using Serilog;
 
 namespace MovieCollection.Forms
@@ -38,6 +39,27 @@ namespace MovieCollection.Forms
             finally
             {
                 Cursor = Cursors.Default;
+            }
+        }
+
+        private void RestoreButton_Click(object sender, EventArgs e)
+        {
+            using (var dialog = new OpenFileDialog { Filter = BackupService.FileFilter })
+            {
+                if (dialog.ShowDialog(this) != DialogResult.OK)
+                    return;
+
+                try
+                {
+                    BackupService.Restore(dialog.FileName);
+                    ActionStatus = ActionStatus.Nothing;
+                    Close();
+                }
+                catch (Exception ex)
+                {
+                    Log.Error(ex, "Error while restoring a backup.");
+                    ShowRightAlignedMessageBox(ex.Message, "خطا در بازیابی پشتیبان", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
         }
 
