@@ -66,6 +66,9 @@ namespace MovieCollection
                     case Arguments.Backup:
                         Application.Run(new BackupForm());
                         break;
+                    case Arguments.Schedule:
+                        new ScheduleListForm(isSilent: true).Dispose();
+                        break;
                     case Arguments.AutoBackup:
                         AutoBackup();
                         break;

@@ -7,10 +7,12 @@ One local server on 127.0.0.1; each service lives under its own path prefix:
   /omdb  OMDb (/omdb/?i=, ?t=, ?s=).
   /mal   MyAnimeList API v2 (/mal/v2/anime...) and its images (/mal/cdn/...).
   /bing  Bing's image archive (/bing/HPImageArchive.aspx) and its images (/bing/th?id=...).
+  /tvmaze TVMaze's schedule of a day (/tvmaze/schedule?country=&date=).
 Every answer is computed from the request and data.json beside this file.
 Usage: server.py [--port N]   (N = 0 picks a free port; the chosen port is printed on the first line)
 """
 import argparse
+import datetime
 import json
 import os
 import re
@@ -311,6 +313,24 @@ def bing_archive(request, body):
 def bing_image(request, body):
     index = int(re.search(r"Image(\d+)", request.query.get("id", "")).group(1))
     return 200, blank_png(320, 180, tuple(DATA["bing"][index]["color"]))
+
+
+# ---------------------------------------------------------------- TVMaze
+@route("GET", "/tvmaze/schedule")
+def tvmaze_schedule(request, body):
+    date = datetime.date.fromisoformat(request.query.get("date") or datetime.date.today().isoformat())
+    day = date.strftime("%A")
+    episodes = []
+    for show in DATA["tvmaze"]:
+        if day not in show["days"]:
+            continue
+        number = date.timetuple().tm_yday
+        episodes.append({"id": show["id"] * 1000 + number, "name": f"Episode {number}", "season": date.year - int(show["premiered"][:4]) + 1,
+                         "number": number, "airdate": date.isoformat(), "airtime": show["time"], "runtime": show["runtime"],
+                         "show": {"id": show["id"], "name": show["name"], "type": show["type"], "status": show["status"],
+                                  "premiered": show["premiered"], "schedule": {"time": show["time"], "days": show["days"]},
+                                  "network": {"name": show["network"]}, "externals": {"imdb": show["imdb"]}}})
+    return 200, episodes
 
 
 class Handler(BaseHTTPRequestHandler):

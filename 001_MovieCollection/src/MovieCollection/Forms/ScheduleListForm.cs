@@ -8,7 +8,6 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using MovieCollection.Data;
-using MovieCollection.Extensions;
 using MovieCollection.Models.Enums;
 using MovieCollection.MovieLibrary;
 using MovieCollection.MovieLibrary.Common;
@@ -190,7 +189,7 @@ public class ScheduleListForm : BaseForm
 			{
 				searchAndSaveForm.SetSearch(SearchBy.ImdbId, text);
 			}
-			searchAndSaveForm.SetSearchOnLoad(boolValue: true);
+			searchAndSaveForm.SetSearchOnLoad(value: true);
 			searchAndSaveForm.ShowDialogAndHideOwner(this);
 		}
 	}

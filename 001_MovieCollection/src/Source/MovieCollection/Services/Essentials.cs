@@ -38,6 +38,11 @@ namespace MovieCollection
             return new OpenMovieDatabaseProvider(service);
         }
 
+        public static TVMaze.TVMazeService GetTVMazeService()
+        {
+            return new TVMaze.TVMazeService(Program.HttpClient, GetServiceUrl(TVMaze.TVMazeService.DefaultApiUrl, "/tvmaze"));
+        }
+
         public static MyAnimeListProvider GetMyAnimeListProvider()
         {
             var service = new MyAnimeListService(Program.HttpClient, MyAnimeListClientId,
