@@ -9,7 +9,7 @@ using static MovieCollection.Tests.SearchAndSaveTests;
 
 namespace MovieCollection.Tests
 {
-    /// <summary>The options' automatic backup and ratings update windows.</summary>
+    /// <summary>The options' automatic backup, series notification and ratings update windows.</summary>
     public class BackupScheduleTests
     {
         public BackupScheduleTests()
@@ -63,6 +63,26 @@ namespace MovieCollection.Tests
             Assert.True(created);
             Assert.True(deleted);
             Assert.Equal(directory, Program.UserSettings.Current.Application.BackupDirectory);
+        }
+
+        [Fact]
+        public void CreatesAndDeletesTheNotifyTask()
+        {
+            bool created = false, deleted = true;
+            TestEnvironment.OnUiThread(() =>
+            {
+                using (var form = new ScheduleForm())
+                {
+                    form.Show();
+                    TestEnvironment.Click(form, "btn_create");
+                    created = SchedulerService.IsTaskExists(SchedulerService.NotifyTaskName);
+                    TestEnvironment.Click(form, "btn_delete");
+                    deleted = !SchedulerService.IsTaskExists(SchedulerService.NotifyTaskName);
+                }
+            });
+
+            Assert.True(created);
+            Assert.True(deleted);
         }
     }
 }

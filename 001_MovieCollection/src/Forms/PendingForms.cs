@@ -5,6 +5,4 @@ namespace MovieCollection.Forms
     public class ExportForm : BaseForm { }
 
     public class SubtitleForm : BaseForm { }
-
-    public class ScheduleForm : BaseForm { }
 }
