@@ -8,11 +8,14 @@ One local server on 127.0.0.1; each service lives under its own path prefix:
   /mal   MyAnimeList API v2 (/mal/v2/anime...) and its images (/mal/cdn/...).
   /bing  Bing's image archive (/bing/HPImageArchive.aspx) and its images (/bing/th?id=...).
   /tvmaze TVMaze's schedule of a day (/tvmaze/schedule?country=&date=).
+  /subsource SubSource: search a movie, its subtitles, a subtitle's zip (/subsource/api/...).
 Every answer is computed from the request and data.json beside this file.
 Usage: server.py [--port N]   (N = 0 picks a free port; the chosen port is printed on the first line)
 """
 import argparse
 import datetime
+import io
+import zipfile
 import json
 import os
 import re
@@ -333,6 +336,33 @@ def tvmaze_schedule(request, body):
     return 200, episodes
 
 
+# ---------------------------------------------------------------- SubSource
+@route("GET", "/subsource/api/searchMovie")
+def subsource_search(request, body):
+    query = request.query.get("query", "")
+    found = [{k: m[k] for k in ("title", "releaseYear", "type", "linkName")} for m in DATA["subsource"] if matches(m["title"], query)]
+    return 200, {"success": True, "found": found}
+
+
+@route("GET", "/subsource/api/getMovie")
+def subsource_movie(request, body):
+    movie = next((m for m in DATA["subsource"] if m["linkName"] == request.query.get("movieName")), None)
+    if not movie:
+        return 404, {"success": False}
+    return 200, {"success": True, "subs": [{k: s[k] for k in ("subId", "lang", "langCode", "releaseName")} for s in movie["subs"]]}
+
+
+@route("GET", "/subsource/api/downloadSub/(?P<sub_id>\d+)")
+def subsource_download(request, body, sub_id):
+    sub = next((s for m in DATA["subsource"] for s in m["subs"] if s["subId"] == int(sub_id)), None)
+    if not sub:
+        return 404, {"success": False}
+    data = io.BytesIO()
+    with zipfile.ZipFile(data, "w") as archive:
+        archive.writestr(sub["releaseName"] + ".srt", sub["text"])
+    return 200, data.getvalue()
+
+
 class Handler(BaseHTTPRequestHandler):
     def _handle(self, method):
         url = urlparse(self.path)
@@ -351,7 +381,7 @@ class Handler(BaseHTTPRequestHandler):
         else:
             status, payload = 404, {"message": "not found"}
         if isinstance(payload, bytes):
-            data, kind = payload, "image/png"
+            data, kind = payload, "image/png" if payload[:4] == b"\x89PNG" else "application/zip"
         else:
             data, kind = json.dumps(payload, ensure_ascii=False).encode("utf-8"), "application/json; charset=utf-8"
         self.send_response(status)

@@ -3,6 +3,4 @@
 namespace MovieCollection.Forms
 {
     public class ExportForm : BaseForm { }
-
-    public class SubtitleForm : BaseForm { }
 }
