@@ -191,7 +191,7 @@ namespace MovieCollection.Providers
                         CellReference = GetColumnName(columnNumber) + rowNumber,
                         StyleIndex = 2
                     };
-                    if (field.Alignment == ExportAlignment.Default)
+                    if (field.Alignment == ExportAlignment.Left)
                     {
                         cell.StyleIndex = 3;
                     }

@@ -86,7 +86,7 @@ namespace MovieCollection.Providers
             var a4Width = (uint)11906;
             var a4Height = (uint)16838;
 
-            if (orientation == ExportPageOrientation.Vertical)
+            if (orientation == ExportPageOrientation.Portrait)
             {
                 return new PageSize
                 {

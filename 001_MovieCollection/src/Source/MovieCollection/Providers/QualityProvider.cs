@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -40,6 +41,20 @@ namespace MovieCollection.Providers
                     found.Add(quality.Name);
             }
             return string.Join(" ", found);
+        }
+
+        /// <summary>A number that is higher for a better quality string: one digit a kind, resolution first.</summary>
+        public static int GetQualityScore(string quality)
+        {
+            var names = (quality ?? "").Split(' ');
+            var score = 0;
+            foreach (var group in Qualities.GroupBy(x => x.Type))
+            {
+                var items = group.ToList();
+                var index = items.FindIndex(x => names.Contains(x.Name, StringComparer.OrdinalIgnoreCase));
+                score = score * 10 + (index < 0 ? 0 : items.Count - index);
+            }
+            return score;
         }
     }
 }
