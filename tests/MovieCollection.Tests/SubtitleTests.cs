@@ -39,15 +39,19 @@ namespace MovieCollection.Tests
                 Get<TextBox>(form, "txt_search").Text = "inception";
                 TestEnvironment.Click(form, "btn_search");
             });
-            await WaitUntilAsync(() => Get<ListBox>(form, "list_subtitles").Items.Count == 2);
+            await WaitUntilAsync(() => Get<Label>(form, "lbl_status").Text.StartsWith("2 "));
             TestEnvironment.OnUiThread(() =>
             {
                 Get<ListBox>(form, "list_subtitles").SelectedIndex = 0;
                 TestEnvironment.Click(form, "btn_download");
             });
-            var subtitle = Path.Combine(folder, "Inception.2010.fa.srt");
-            await WaitUntilAsync(() => File.Exists(subtitle));
+            await WaitUntilAsync(() => Get<Label>(form, "lbl_status").Text.StartsWith("زیرنویس ذخیره شد") || Get<Label>(form, "lbl_status").Text.StartsWith("خطا"));
+            var status = "";
+            TestEnvironment.OnUiThread(() => status = Get<Label>(form, "lbl_status").Text);
             TestEnvironment.OnUiThread(form.Close);
+
+            Assert.Equal("زیرنویس ذخیره شد: Inception.2010.fa.srt", status);
+            var subtitle = Path.Combine(folder, "Inception.2010.fa.srt");
 
             Assert.Contains("رویا درون رویا", File.ReadAllText(subtitle));
         }
