@@ -126,6 +126,10 @@ namespace MovieCollection.Forms
             {
                 await MovieDataStore.AddMovieToCollectionAsync(movie.Id.Value, collection.Id);
             }
+            else if (!Program.LicenseService.IsAddMovieAllowed)
+            {
+                ShowRightAlignedMessageBox("برای ثبت فیلم جدید لازم است لایسنس نرم افزار را خریداری نمایید.‏", "نیازمند خرید لایسنس", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             else
             {
                 using (var form = new SearchAndSaveForm())
