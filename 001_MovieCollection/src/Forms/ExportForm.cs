@@ -123,11 +123,11 @@ namespace MovieCollection.Forms
                     movie.Genres = string.Join(", ", genres[movie.Id]);
                 }
 
-                var property = typeof(MovieExportViewModel).GetProperty(SortColumns[settings.SortIndex]);
+                var column = SortColumns[settings.SortIndex];
                 var sorted = settings.IsShowSeriesAtTopChecked ? movies.OrderByDescending(x => x.IsSeries) : movies.OrderBy(x => 0);
                 return (settings.SortDirection == ExportSortDirection.Ascending
-                    ? sorted.ThenBy(x => property.GetValue(x))
-                    : sorted.ThenByDescending(x => property.GetValue(x))).ToList();
+                    ? sorted.ThenBy(x => ExportProvider.GetPropertyValueObject(x, column))
+                    : sorted.ThenByDescending(x => ExportProvider.GetPropertyValueObject(x, column))).ToList();
             }
         }
 
