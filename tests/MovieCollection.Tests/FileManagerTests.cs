@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using MovieCollection.Data;
@@ -48,6 +49,50 @@ namespace MovieCollection.Tests
             Assert.Equal(5, stored.Episode);
             Assert.True(stored.HasSubtitle);
             Assert.Equal("2160p WEB-DL x265", (await MovieDataStore.GetMovieByIdAsync(movieId)).Quality);
+        }
+        [Fact]
+        public async Task ClosesByItselfWhenNoMovieFolderIsRegisteredAndTheMainWindowStays()
+        {
+            // A database of its own, with no movie folder, as after a new user's first save.
+            var programDatabase = DbOptions.ConnectionString;
+            var file = Path.Combine(Program.MainDataPath, "NoFolders", "NoFolders.mdf");
+            DbOperations.CreateDatabase(file, Path.ChangeExtension(file, ".ldf"));
+            DbOptions.ConnectionString = DbOptions.GetConnectionString(file);
+            try
+            {
+                new DbMigrator(DbOptions.ConnectionString).MigrateToLatestVersion();
+                var movieId = await MovieDataStore.AddNewMovieAsync(new Data.Models.Movie { Name = "First Movie", Year = "2001" });
+
+                MainForm main = null;
+                var shown = false;
+                TestEnvironment.OnUiThread(() =>
+                {
+                    main = new MainForm();
+                    main.Show();
+                    main.BeginInvoke((System.Action)(() =>
+                    {
+                        using (var form = new FileManagerForm(movieId, true))
+                            form.ShowDialog(main);
+                        shown = true;
+                    }));
+                });
+                await WaitUntilAsync(TestEnvironment.IsMessageBoxOpen);
+                TestEnvironment.ConfirmMessageBoxes("No");
+                await WaitUntilAsync(() => shown);
+                await Task.Delay(500);
+
+                TestEnvironment.OnUiThread(() =>
+                {
+                    Assert.False(main.IsDisposed);
+                    Assert.True(main.Visible);
+                    Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), x => x is FileManagerForm);
+                    main.Close();
+                });
+            }
+            finally
+            {
+                DbOptions.ConnectionString = programDatabase;
+            }
         }
     }
 }

@@ -57,7 +57,7 @@ namespace MovieCollection.Forms
 
                 if (!LoadBaseFolderComboBox())
                 {
-                    Dispose();
+                    Close();
                     return;
                 }
 
@@ -98,7 +98,7 @@ namespace MovieCollection.Forms
 
             if (cmb_folder.Items.Count == 0)
             {
-                Dispose();
+                Close();
                 return;
             }
             if (_movie.FolderId != null)
