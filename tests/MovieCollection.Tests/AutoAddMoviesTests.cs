@@ -13,7 +13,7 @@ using static MovieCollection.Tests.SearchAndSaveTests;
 
 namespace MovieCollection.Tests
 {
-    /// <summary>The auto-add window: scan a folder, add the ready files, scan again.</summary>
+    /// <summary>The auto-add window: scan a folder, add the ready files (past the licence check), scan again.</summary>
     public class AutoAddMoviesTests
     {
         public AutoAddMoviesTests()
@@ -58,7 +58,9 @@ namespace MovieCollection.Tests
             Assert.Equal(AutoAddStatus.Unable, first["The.Matrix.tt0133093.mkv"]);
             Assert.Equal(AutoAddStatus.Unable, first["clip.mkv"]);
 
-            TestEnvironment.ClickLater(form, "btn_perform");
+            // The add step itself, behind the add button's licence check (the free licence refuses auto-add).
+            var addStep = typeof(AutoAddMoviesForm).GetMethod("AutoAddMoviesAsync", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            form.BeginInvoke((System.Action)(() => addStep.Invoke(form, null)));
             string[] summary = null;
             await WaitUntilAsync(() => Application.OpenForms.Cast<Form>().Any(x => x.GetType().Name == "MessageBoxForm"));
             summary = TestEnvironment.ConfirmMessageBoxes();

@@ -1,6 +1,9 @@
 using System.Threading.Tasks;
+using MovieCollection.Data;
+using MovieCollection.Forms;
 using MovieCollection.Services;
 using Xunit;
+using static MovieCollection.Tests.SearchAndSaveTests;
 
 namespace MovieCollection.Tests
 {
@@ -25,7 +28,7 @@ namespace MovieCollection.Tests
 
             service.SetMovieCount(LicenseService.FreeMaximumCount - 1);
             Assert.True(service.IsAddMovieAllowed);
-            Assert.True(service.IsAutoAddMoviesAllowed);
+            Assert.False(service.IsAutoAddMoviesAllowed);
             Assert.False(service.ShouldRefreshStatus);
 
             service.IncrementMovieCount();
@@ -33,6 +36,27 @@ namespace MovieCollection.Tests
             Assert.False(service.IsAddMovieAllowed);
             Assert.False(service.IsAutoAddMoviesAllowed);
             Assert.True(service.ShouldRefreshStatus);
+        }
+
+        [Fact]
+        public async Task AutoAddButtonRefusesUnderTheFreeLicenseAndStoresNothing()
+        {
+            MovieFolderDataStore.AddNewBaseFolder("Refused", "/refused-folder/");
+            var count = await MovieDataStore.GetMoviesCountAsync(Program.ConnectionString);
+            AutoAddMoviesForm form = null;
+            TestEnvironment.OnUiThread(() =>
+            {
+                form = new AutoAddMoviesForm();
+                form.Show();
+            });
+
+            TestEnvironment.ClickLater(form, "btn_perform");
+            await WaitUntilAsync(TestEnvironment.IsMessageBoxOpen);
+            var refusal = TestEnvironment.ConfirmMessageBoxes("Cancel");
+            TestEnvironment.OnUiThread(form.Close);
+
+            Assert.Contains(refusal, x => x.Contains("برای ثبت خودکار فیلم‌ها لازم است لایسنس نرم افزار را خریداری نمایید"));
+            Assert.Equal(count, await MovieDataStore.GetMoviesCountAsync(Program.ConnectionString));
         }
     }
 }

@@ -84,7 +84,7 @@ namespace MovieCollection.Forms
 
             if (!LoadBaseFolderComboBox())
             {
-                Dispose();
+                Close();
 
                 return;
             }

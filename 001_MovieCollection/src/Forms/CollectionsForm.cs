@@ -128,7 +128,8 @@ namespace MovieCollection.Forms
             }
             else if (!Program.LicenseService.IsAddMovieAllowed)
             {
-                ShowRightAlignedMessageBox("برای ثبت فیلم جدید لازم است لایسنس نرم افزار را خریداری نمایید.‏", "نیازمند خرید لایسنس", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                if (ShowRightAlignedMessageBox("برای ثبت فیلم جدید لازم است لایسنس نرم افزار را خریداری نمایید.‏\nبرای کسب اطلاعات بیشتر بر روی «تایید» کلیک کنید.‏", "نیازمند خرید لایسنس", MessageBoxButtons.OKCancel, MessageBoxIcon.Error) == DialogResult.OK)
+                    Providers.ProcessProvider.LaunchUrl(Constants.Articles.GetArticleUrl("how-to-buy-and-register"));
             }
             else
             {

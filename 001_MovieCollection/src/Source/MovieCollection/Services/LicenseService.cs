@@ -12,7 +12,7 @@ namespace MovieCollection.Services
 {
     /// <summary>
     /// Asks the licence server for this machine's licence; while it refuses, the program holds a
-    /// local free licence that allows at most <see cref="FreeMaximumCount"/> movies.
+    /// local free licence that allows at most <see cref="FreeMaximumCount"/> movies and no auto-add.
     /// </summary>
     internal class LicenseService
     {
@@ -43,7 +43,7 @@ namespace MovieCollection.Services
 
         public bool IsAddMovieAllowed => !CurrentLicense.IsBanned && !CurrentLicense.IsExpired && !IsLimitExceeded;
 
-        public bool IsAutoAddMoviesAllowed => IsAddMovieAllowed;
+        public bool IsAutoAddMoviesAllowed => !CurrentLicense.IsLocal && !CurrentLicense.IsBanned && !CurrentLicense.IsExpired;
 
         private static string HardwareId
         {
