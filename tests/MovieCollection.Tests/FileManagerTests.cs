@@ -51,6 +51,34 @@ namespace MovieCollection.Tests
             Assert.Equal("2160p WEB-DL x265", (await MovieDataStore.GetMovieByIdAsync(movieId)).Quality);
         }
         [Fact]
+        public async Task PlayingAFileMarksItWatched()
+        {
+            var folder = Path.Combine(Program.MainDataPath, "Play") + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "Play.S01E01.mkv"), "episode");
+            var movieId = await MovieDataStore.AddNewMovieAsync(new Data.Models.Movie { Name = "Play", Year = "2021", IsSeries = true });
+            await MovieFileDataStore.AddNewFileAsync("Play.S01E01.mkv", string.Empty, false, movieId, true);
+            var fileId = MovieFileDataStore.GetFilesByMovieId(movieId).Single().Id;
+            var settings = Program.UserSettings.Current.Application;
+            settings.SetFileWatchedStateOnPlayback = true;
+
+            var watched = false;
+            TestEnvironment.OnUiThread(() =>
+            {
+                using (var form = new FileManagerEditFileForm(fileId, true, folder, null))
+                {
+                    form.Show();
+                    TestEnvironment.Click(form, "btn_play");
+                    watched = Get<CheckBox>(form, "chk_watched").Checked;
+                }
+            });
+            settings.SetFileWatchedStateOnPlayback = false;
+
+            Assert.True(watched);
+            Assert.True(MovieFileDataStore.GetFileById(fileId).IsWatched);
+        }
+
+        [Fact]
         public async Task ClosesByItselfWhenNoMovieFolderIsRegisteredAndTheMainWindowStays()
         {
             // A database of its own, with no movie folder, as after a new user's first save.

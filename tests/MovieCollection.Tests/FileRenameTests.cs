@@ -27,12 +27,14 @@ namespace MovieCollection.Tests
             foreach (var file in files)
                 File.WriteAllText(file, file);
 
+            // As a user who ticked both options before: the window opens with them ticked.
+            Program.UserSettings.Current.RenameTool.OnlineSearchAfterSelectItem = true;
+            Program.UserSettings.Current.RenameTool.AllowEpisodeTitle = true;
             FileRenameForm form = null;
             TestEnvironment.OnUiThread(() =>
             {
                 form = new FileRenameForm();
                 form.Show();
-                Get<CheckBox>(form, "chk_episodeTitle").Checked = true;
             });
 
             TestEnvironment.ClickLater(form, "btn_rename");

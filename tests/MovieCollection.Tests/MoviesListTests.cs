@@ -51,5 +51,28 @@ namespace MovieCollection.Tests
             Assert.Equal(new[] { "List Movie (2002)" }, ListedNames(f => f.SetFilterById(SearchType.Genres, genreId, "List Genre")));
             Assert.Equal(new[] { "List Movie (2002)" }, ListedNames(f => { }, "list mov"));
         }
+
+        [Fact]
+        public void LayoutItemSwitchesToPostersAndBackAndIsKept()
+        {
+            var views = new View[2];
+            var kept = new Models.Enums.MovieListLayout[2];
+            TestEnvironment.OnUiThread(() =>
+            {
+                using (var form = new MoviesListForm())
+                {
+                    form.Show();
+                    for (var i = 0; i < 2; i++)
+                    {
+                        Get<ToolStripMenuItem>(form, "menu_layout").PerformClick();
+                        views[i] = Get<ListView>(form, "listView1").View;
+                        kept[i] = new Services.SettingsService(System.IO.Path.Combine(Program.MainDataPath, "settings.json")).Current.MovieList.Layout;
+                    }
+                }
+            });
+
+            Assert.Equal(new[] { View.LargeIcon, View.Details }, views);
+            Assert.Equal(new[] { Models.Enums.MovieListLayout.PosterView, Models.Enums.MovieListLayout.Classic }, kept);
+        }
     }
 }

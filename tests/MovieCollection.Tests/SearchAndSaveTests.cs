@@ -80,6 +80,7 @@ namespace MovieCollection.Tests
 
             var form = await SearchAsync("the matrix", SearchBy.MovieName);
             TestEnvironment.OnUiThread(() => Get<TextBox>(form, "txt_filepath").Text = file);
+            await WaitUntilAsync(() => Get<Label>(form, "lbl_rottentomatoes").Text == "83%");
             var movieId = await SaveAsync(form, "tt0133093");
             TestEnvironment.OnUiThread(form.Close);
 
@@ -87,6 +88,7 @@ namespace MovieCollection.Tests
             var movie = await MovieDataStore.GetMovieByIdAsync(movieId.Value);
             Assert.Equal("The Matrix", movie.Name);
             Assert.Equal("1080p BluRay x264", movie.Quality);
+            Assert.Equal(new decimal?[] { 8.7m, 73, 83 }, new[] { movie.ImdbScore, movie.MetaScore, movie.RottenScore });
             Assert.Equal(new[] { "Keanu Reeves" }, (await MovieDataStore.GetTopMovieActorsAsync(movieId.Value)).Select(x => x.Name));
             Assert.Equal(new[] { "Action", "Science Fiction" }, (await MovieDataStore.GetMovieGenresAsync(movieId.Value)).Select(x => x.Name));
             Assert.Equal(new[] { "Lana Wachowski" }, (await MovieDataStore.GetMovieDirectorsAsync(movieId.Value)).Select(x => x.Name));
@@ -115,14 +117,20 @@ namespace MovieCollection.Tests
         }
 
         [Fact]
-        public async Task ImdbIdUnknownToTmdbFallsBackToOmdb()
+        public async Task ImdbIdUnknownToTmdbFallsBackToOmdbOnlyWithTheAlternativeServer()
         {
             var form = await SearchAsync("tt9184994", SearchBy.ImdbId);
             TestEnvironment.OnUiThread(form.Close);
+            Program.UserSettings.Current.Application.UseAlternativeEndpoint = false;
+            var withoutFallback = await SearchAsync("tt9184994", SearchBy.ImdbId);
+            Program.UserSettings.Current.Application.UseAlternativeEndpoint = true;
+            TestEnvironment.OnUiThread(withoutFallback.Close);
 
             var model = Get<MovieViewModel>(form, "_model");
             Assert.Equal(Source.OpenMovieDatabase, model.Source);
             Assert.Equal("The Kid Detective", model.Title);
+            Assert.Null(Get<MovieViewModel>(withoutFallback, "_model"));
+            Assert.StartsWith("جستجوی شما نتیجه‌ای در بر نداشت", Get<ToolStripItem>(withoutFallback, "lbl_status").Text);
         }
 
         [Fact]

@@ -114,8 +114,11 @@ namespace MovieCollection.Forms
             try
             {
                 // Upper-cases the drive part of the path.
-                string[] splittedPath = { txt_path.Text.Substring(0, 3), txt_path.Text.Substring(3) };
-                txt_path.Text = splittedPath[0].ToUpper(System.Globalization.CultureInfo.InvariantCulture) + splittedPath[1];
+                if (txt_path.Text.Length > 1 && txt_path.Text[1] == ':')
+                {
+                    string[] splittedPath = { txt_path.Text.Substring(0, 3), txt_path.Text.Substring(3) };
+                    txt_path.Text = splittedPath[0].ToUpper(System.Globalization.CultureInfo.InvariantCulture) + splittedPath[1];
+                }
 
                 // Makes sure the path ends with a separator.
                 txt_path.Text = PathProvider.EnsurePathEndsWithSeparator(txt_path.Text);

@@ -569,7 +569,7 @@ namespace MovieCollection.Forms
                 {
                     models = await _movieSource.GetMoviesByImdbIdAsync(keyword);
 
-                    if (models == null || models.Count == 0)
+                    if ((models == null || models.Count == 0) && Program.UserSettings.Current.Application.UseAlternativeEndpoint)
                     {
                         SetStatus("در حال جستجو در سرور جایگزین برای '" + keyword + "'...");
                         models = await _cacheSource.GetMoviesByImdbIdAsync(keyword);

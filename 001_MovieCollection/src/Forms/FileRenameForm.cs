@@ -27,8 +27,10 @@ namespace MovieCollection.Forms
         private void Form_Load(object sender, EventArgs e)
         {
             panel_title.BackColor = AccentColor;
-            chk_online.Checked = Program.UserSettings.Current.RenameTool.OnlineSearchAfterSelectItem;
-            chk_episodeTitle.Checked = Program.UserSettings.Current.RenameTool.AllowEpisodeTitle;
+            var settings = Program.UserSettings.Current.RenameTool;
+            var allowEpisodeTitle = settings.AllowEpisodeTitle;
+            chk_online.Checked = settings.OnlineSearchAfterSelectItem;
+            chk_episodeTitle.Checked = allowEpisodeTitle;
         }
 
         private async void AddButton_Click(object sender, EventArgs e)

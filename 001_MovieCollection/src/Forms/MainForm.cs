@@ -600,11 +600,11 @@ namespace MovieCollection.Forms
             using (var tempImage = new Bitmap(Program.MainWallpaperFileName))
             {
                 format = tempImage.RawFormat;
+                tempImage.RotateFlip(RotateFlipType.RotateNoneFlipX);
                 image = new Bitmap(tempImage);
             }
             using (image)
             {
-                image.RotateFlip(RotateFlipType.RotateNoneFlipX);
                 image.Save(Program.MainWallpaperFileName, format);
             }
             LoadBackgroundImage();

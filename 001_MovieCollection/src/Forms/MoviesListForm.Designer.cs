@@ -31,6 +31,7 @@ namespace MovieCollection.Forms
             this.menu_schedule = new System.Windows.Forms.ToolStripMenuItem();
             this.menu_delete = new System.Windows.Forms.ToolStripMenuItem();
             this.menu_options = new System.Windows.Forms.ToolStripMenuItem();
+            this.menu_layout = new System.Windows.Forms.ToolStripMenuItem();
             this.lbl_count = new System.Windows.Forms.Label();
             this.panel_title.SuspendLayout();
             this.contextMenuStrip1.SuspendLayout();
@@ -71,7 +72,7 @@ namespace MovieCollection.Forms
             // 
             // contextMenuStrip1
             // 
-            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.menu_view, this.menu_edit, this.menu_fileManager, this.menu_play, this.menu_openFolder, this.menu_watched, this.menu_favorite, this.menu_schedule, this.menu_delete, this.menu_options });
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.menu_view, this.menu_edit, this.menu_fileManager, this.menu_play, this.menu_openFolder, this.menu_watched, this.menu_favorite, this.menu_schedule, this.menu_delete, this.menu_options, this.menu_layout });
             this.contextMenuStrip1.Name = "contextMenuStrip1";
             this.menu_view.Name = "menu_view";
             this.menu_view.Text = "مشاهده فیلم";
@@ -103,6 +104,9 @@ namespace MovieCollection.Forms
             this.menu_options.Name = "menu_options";
             this.menu_options.Text = "تنظیمات لیست";
             this.menu_options.Click += new System.EventHandler(this.OptionsMenu_Click);
+            this.menu_layout.Name = "menu_layout";
+            this.menu_layout.Text = "نمایش پوستر / نمایش لیست";
+            this.menu_layout.Click += new System.EventHandler(this.LayoutMenu_Click);
             // 
             // lbl_count
             // 
@@ -147,6 +151,7 @@ namespace MovieCollection.Forms
         private System.Windows.Forms.ToolStripMenuItem menu_schedule;
         private System.Windows.Forms.ToolStripMenuItem menu_delete;
         private System.Windows.Forms.ToolStripMenuItem menu_options;
+        private System.Windows.Forms.ToolStripMenuItem menu_layout;
         private System.Windows.Forms.Label lbl_count;
     }
 }

@@ -295,6 +295,14 @@ namespace MovieCollection.Forms
             ShowMovies();
         }
 
+        private void LayoutMenu_Click(object sender, EventArgs e)
+        {
+            var settings = Program.UserSettings.Current.MovieList;
+            settings.Layout = settings.Layout == MovieListLayout.PosterView ? MovieListLayout.Classic : MovieListLayout.PosterView;
+            Program.UserSettings.Save();
+            ShowMovies();
+        }
+
         private void Form_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)

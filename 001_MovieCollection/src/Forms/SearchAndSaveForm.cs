@@ -363,7 +363,7 @@ namespace MovieCollection.Forms
                     throw new NotSupportedException();
                 }
 
-                if (_model == null && searchBy == SearchBy.ImdbId)
+                if (_model == null && searchBy == SearchBy.ImdbId && Program.UserSettings.Current.Application.UseAlternativeEndpoint)
                 {
                     SetStatus("درحال جستجو در سرور جایگزین...");
                     _model = await _cacheSource.GetMovieByImdbIdAsync(searchKeyword);
@@ -548,6 +548,14 @@ namespace MovieCollection.Forms
             if (omdb != null)
             {
                 ResetScores();
+
+                if (_model?.ImdbId == imdbid)
+                {
+                    _model.ImdbRating = omdb.ImdbRating ?? _model.ImdbRating;
+                    _model.ImdbVotes = omdb.ImdbVotes ?? _model.ImdbVotes;
+                    _model.MetaScore = omdb.MetaScore ?? _model.MetaScore;
+                    _model.RottenScore = omdb.RottenScore ?? _model.RottenScore;
+                }
 
                 if (omdb.ImdbRating.HasValue)
                 {

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using MovieCollection.Data;
 using MovieCollection.MovieLibrary;
@@ -171,9 +172,23 @@ public partial class FileManagerEditFileForm : BaseForm
 
         try
         {
-            ProcessProvider.LaunchFile(path);
+            var player = ProcessProvider.LaunchFile(path);
+            if (Program.UserSettings.Current.Application.SetFileWatchedStateOnPlayback)
+            {
+                MovieFileDataStore.SetFileWatchedValue(_fileId, true);
+                chk_watched.Checked = true;
+            }
+
             if (Program.UserSettings.Current.Application.MinimizeOnPlayback)
+            {
                 WindowState = FormWindowState.Minimized;
+                if (Program.UserSettings.Current.Application.RestoreOnPlayback && player != null)
+                {
+                    var context = SynchronizationContext.Current;
+                    player.EnableRaisingEvents = true;
+                    player.Exited += (_, _) => context.Post(state => { if (!IsDisposed) WindowState = FormWindowState.Normal; }, null);
+                }
+            }
         }
         catch (Exception ex)
         {

@@ -11,7 +11,7 @@ namespace MovieCollection.Providers
 
         public static void LaunchUrl(string url) => Open(url);
 
-        public static void LaunchFile(string path) => Open(path);
+        public static Process LaunchFile(string path) => Open(path);
 
         public static void LaunchDirectory(string path) => Open(path);
 
@@ -23,12 +23,11 @@ namespace MovieCollection.Providers
                 Open(Path.GetDirectoryName(filePath));
         }
 
-        private static void Open(string target)
+        private static Process Open(string target)
         {
             if (IsWindows)
-                Process.Start(new ProcessStartInfo(target) { UseShellExecute = true });
-            else
-                Process.Start(new ProcessStartInfo("xdg-open") { Arguments = $"\"{target}\"", UseShellExecute = false });
+                return Process.Start(new ProcessStartInfo(target) { UseShellExecute = true });
+            return Process.Start(new ProcessStartInfo("xdg-open") { Arguments = $"\"{target}\"", UseShellExecute = false });
         }
     }
 }

@@ -154,7 +154,7 @@ namespace MovieCollection.Forms
                 return;
             }
 
-            treeView1.Nodes.Remove(treeView1.SelectedNode);
+            treeView1.SelectedNode.Remove();
         }
 
         private void EpisodeButton_Click(object sender, EventArgs e)
