@@ -186,7 +186,13 @@ public partial class FileManagerEditFileForm : BaseForm
                 {
                     var context = SynchronizationContext.Current;
                     player.EnableRaisingEvents = true;
-                    player.Exited += (_, _) => context.Post(state => { if (!IsDisposed) WindowState = FormWindowState.Normal; }, null);
+                    player.Exited += (_, _) => context.Post(state =>
+                    {
+                        if (IsDisposed)
+                            return;
+                        WindowState = FormWindowState.Normal;
+                        Activate();
+                    }, null);
                 }
             }
         }
