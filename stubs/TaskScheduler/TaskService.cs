@@ -22,7 +22,7 @@ namespace Microsoft.Win32.TaskScheduler
 
         public TaskDefinition NewTask() => new TaskDefinition();
 
-        public Task GetTask(string name) => Load().TryGetValue(name, out var definition) ? new Task(name, definition) : null;
+        public Task GetTask(string name) => Load().ContainsKey(name) ? new Task() : null;
 
         internal static Dictionary<string, TaskDefinition> Load() =>
             File.Exists(TasksFile)
@@ -49,7 +49,7 @@ namespace Microsoft.Win32.TaskScheduler
             var tasks = TaskService.Load();
             tasks[path] = definition;
             TaskService.Save(tasks);
-            return new Task(path, definition);
+            return new Task();
         }
 
         public void DeleteTask(string name, bool exceptionOnNotExists)
@@ -63,15 +63,6 @@ namespace Microsoft.Win32.TaskScheduler
 
     public class Task
     {
-        internal Task(string name, TaskDefinition definition)
-        {
-            Name = name;
-            Definition = definition;
-        }
-
-        public string Name { get; }
-
-        public TaskDefinition Definition { get; }
     }
 
     public class TaskDefinition

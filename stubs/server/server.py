@@ -74,7 +74,7 @@ def person(person_id):
 
 
 def movie_base(m):
-    return {"id": m["id"], "title": m["title"], "original_title": m["title"], "overview": m["overview"],
+    return {"id": m["id"], "title": m["title"], "overview": m["overview"],
             "release_date": m["release_date"], "original_language": m["original_language"],
             "poster_path": f"/movie{m['id']}.png", "genre_ids": m["genre_ids"]}
 
@@ -90,7 +90,7 @@ def genres(kind, ids):
 
 
 def credits(item):
-    return {"cast": [dict(person(i), character=c) for i, c in item["cast"]],
+    return {"cast": [person(i) for i in item["cast"]],
             "crew": [dict(person(i), job=j) for i, j in item["crew"]]}
 
 
@@ -103,7 +103,7 @@ def matches(text, query):
 
 
 def paged(results):
-    return 200, {"page": 1, "results": results, "total_pages": 1, "total_results": len(results)}
+    return 200, {"results": results}
 
 
 def not_found():
@@ -130,11 +130,6 @@ def tmdb_search_collection(request, body):
                   if matches(c["name"], request.query.get("query", ""))])
 
 
-@route("GET", "/tmdb/3/search/person")
-def tmdb_search_person(request, body):
-    return paged([person(p["id"]) for p in TMDB["people"] if matches(p["name"], request.query.get("query", ""))])
-
-
 @route("GET", "/tmdb/3/find/(?P<external_id>[^/]+)")
 def tmdb_find(request, body, external_id):
     return 200, {"movie_results": [movie_base(m) for m in TMDB["movies"] if m["imdb_id"] == external_id],
@@ -148,7 +143,7 @@ def tmdb_movie(request, body, movie_id):
         return not_found()
     collection = next((c for c in TMDB["collections"] if c["id"] == m.get("collection")), None)
     return 200, dict(movie_base(m), imdb_id=m["imdb_id"], runtime=m["runtime"], genres=genres("movie", m["genre_ids"]),
-                     spoken_languages=[{"iso_639_1": m["original_language"], "name": m["language"]}],
+                     spoken_languages=[{"name": m["language"]}],
                      production_countries=[{"name": m["country"]}], credits=credits(m),
                      belongs_to_collection=collection and {"id": collection["id"], "name": collection["name"]},
                      release_dates={"results": [{"iso_3166_1": "US", "release_dates": [{"certification": m["certification"]}]}]})
@@ -183,22 +178,16 @@ def tmdb_episode(request, body, tv_id, season, episode):
     return (200, e[0]) if e else not_found()
 
 
-@route("GET", "/tmdb/3/(?P<kind>movie|tv)/(?P<item_id>\d+)/(?P<what>images|translations|videos|recommendations)")
+@route("GET", "/tmdb/3/(?P<kind>movie|tv)/(?P<item_id>\d+)/(?P<what>images|translations)")
 def tmdb_item_extra(request, body, kind, item_id, what):
     item = find("movies" if kind == "movie" else "tv", item_id)
     if not item:
         return not_found()
     if what == "images":
         return 200, {"id": item["id"], "posters": [{"file_path": f"/{kind}{item['id']}-{n}.png"} for n in range(1, 4)]}
-    if what == "translations":
-        return 200, {"id": item["id"], "translations": [
-            {"iso_639_1": t["iso_639_1"], "english_name": t["english_name"],
-             "data": {"title": t.get("title", ""), "name": t.get("name", ""), "overview": t["overview"]}} for t in item["translations"]]}
-    if what == "videos":
-        return 200, {"id": item["id"], "results": [{"key": f"trailer{item['id']}", "site": "YouTube", "type": "Trailer", "name": "Official Trailer"}]}
-    others = [x for x in TMDB["movies" if kind == "movie" else "tv"] if x["id"] != item["id"]
-              and set(x["genre_ids"]) & set(item["genre_ids"])]
-    return paged([(movie_base if kind == "movie" else tv_base)(x) for x in others])
+    return 200, {"id": item["id"], "translations": [
+        {"english_name": t["english_name"],
+         "data": {"title": t.get("title", ""), "name": t.get("name", ""), "overview": t["overview"]}} for t in item["translations"]]}
 
 
 @route("GET", "/tmdb/3/collection/(?P<collection_id>\d+)")
@@ -210,13 +199,6 @@ def tmdb_collection(request, body, collection_id):
 @route("GET", "/tmdb/3/genre/(?P<kind>movie|tv)/list")
 def tmdb_genres(request, body, kind):
     return 200, {"genres": TMDB["genres"][kind]}
-
-
-@route("GET", "/tmdb/3/person/(?P<person_id>\d+)/(?P<kind>movie|tv)_credits")
-def tmdb_person_credits(request, body, person_id, kind):
-    items = TMDB["movies" if kind == "movie" else "tv"]
-    credited = [x for x in items if int(person_id) in [i for i, _ in x["cast"] + x["crew"]]]
-    return 200, {"cast": [(movie_base if kind == "movie" else tv_base)(x) for x in credited], "crew": []}
 
 
 @route("GET", "/tmdb/3/(?P<what>trending|discover)/(?P<kind>movie|tv)(/day|/week)?")
@@ -274,9 +256,6 @@ def mal_anime(anime, fields):
             item[field] = anime[field]
     if "pictures" in fields:
         item["pictures"] = [mal_picture(anime["id"], n) for n in range(1, 4)]
-    if "recommendations" in fields:
-        item["recommendations"] = [{"node": {"id": a["id"], "title": a["title"], "main_picture": mal_picture(a["id"])}}
-                                   for a in DATA["mal"] if a["id"] != anime["id"]]
     return item
 
 

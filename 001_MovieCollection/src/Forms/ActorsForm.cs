@@ -12,7 +12,7 @@ namespace MovieCollection.Forms
     {
         public ActorsForm()
         {
-            SetTitle("بازیگران");
+            SetTitle("بازیگران", "Actors");
         }
 
         protected override IEnumerable<object> GetItems(IDbConnection connection) => connection.Query<ActorViewModel>(

@@ -29,7 +29,7 @@ namespace MovieCollection.Forms
             _imdbId = imdbId;
             _baseFolder = baseFolder;
             _directory = directory;
-            Text = "ثبت خودکار قسمت ها: " + name;
+            Text = "Auto Add Episodes: " + name;
         }
 
         private async void Form_Load(object sender, EventArgs e)

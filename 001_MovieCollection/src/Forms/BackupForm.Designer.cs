@@ -74,7 +74,7 @@ namespace MovieCollection.Forms
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.RightToLeftLayout = true;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "پشتیبان گیری و بازیابی";
+            this.Text = "Backup and Restore";
             this.Load += new System.EventHandler(this.Form_Load);
             this.panel_title.ResumeLayout(false);
             this.ResumeLayout(false);

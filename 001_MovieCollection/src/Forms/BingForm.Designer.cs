@@ -93,7 +93,7 @@ namespace MovieCollection.Forms
             this.Name = "BingForm";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "تصاویر بینگ";
+            this.Text = "Bing Images";
             this.Load += new System.EventHandler(this.Form_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Form_KeyDown);
             this.panel_title.ResumeLayout(false);

@@ -20,7 +20,7 @@ namespace MovieCollection.Forms
         public CollectionsForm()
         {
             InitializeComponent();
-            SetTitle("مجموعه ها");
+            SetTitle("مجموعه ها", "Collections");
         }
 
         protected override IEnumerable<object> GetItems(IDbConnection connection) => connection.Query<CollectionViewModel>(

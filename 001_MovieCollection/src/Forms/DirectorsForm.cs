@@ -12,7 +12,7 @@ namespace MovieCollection.Forms
     {
         public DirectorsForm()
         {
-            SetTitle("کارگردانان");
+            SetTitle("کارگردانان", "Directors");
         }
 
         protected override IEnumerable<object> GetItems(IDbConnection connection) => connection.Query<DirectorViewModel>(

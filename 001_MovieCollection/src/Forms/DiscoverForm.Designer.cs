@@ -87,7 +87,7 @@ namespace MovieCollection.Forms
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.RightToLeftLayout = true;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "کشف فیلم و سریال";
+            this.Text = "Discover";
             this.ResumeLayout(false);
         }
 

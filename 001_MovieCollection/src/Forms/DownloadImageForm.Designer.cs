@@ -57,7 +57,7 @@ namespace MovieCollection.Forms
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.RightToLeftLayout = true;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "دانلود تصویر از لینک";
+            this.Text = "Download Image";
             this.ResumeLayout(false);
             this.PerformLayout();
         }

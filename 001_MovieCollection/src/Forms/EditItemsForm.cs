@@ -12,7 +12,7 @@ namespace MovieCollection.Forms
         public EditItemsForm(ListEditorSource source, List<string> items)
         {
             InitializeComponent();
-            Text = source == ListEditorSource.Actors ? "ویرایش بازیگران" : source == ListEditorSource.Genres ? "ویرایش ژانرها" : "ویرایش کارگردانان";
+            Text = source == ListEditorSource.Actors ? "Edit Actors" : source == ListEditorSource.Genres ? "Edit Genres" : "Edit Directors";
             listBox1.Items.AddRange(items.Cast<object>().ToArray());
         }
 

@@ -39,9 +39,9 @@ namespace MovieCollection.Forms
 
         private static string GetName(object item) => (string)item.GetType().GetProperty("Name").GetValue(item);
 
-        protected void SetTitle(string title)
+        protected void SetTitle(string title, string englishTitle)
         {
-            Text = title;
+            Text = englishTitle;
             lbl_title.Text = title;
         }
 

@@ -186,7 +186,7 @@ namespace MovieCollection.Forms
             this.Name = "ExportForm";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "خروجی و مقایسه";
+            this.Text = "Export and Compare";
             this.Load += new System.EventHandler(this.Form_Load);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form_FormClosing);
             this.panel_title.ResumeLayout(false);

@@ -12,7 +12,7 @@ namespace MovieCollection.Forms
     {
         public GenresForm()
         {
-            SetTitle("ژانرها");
+            SetTitle("ژانرها", "Genres");
         }
 
         protected override IEnumerable<object> GetItems(IDbConnection connection) => connection.Query<GenreViewModel>(

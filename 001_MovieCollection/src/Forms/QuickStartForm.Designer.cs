@@ -86,7 +86,7 @@ namespace MovieCollection.Forms
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.RightToLeftLayout = true;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "شروع سریع";
+            this.Text = "Quick Start";
             this.Load += new System.EventHandler(this.Form_Load);
             this.panel_title.ResumeLayout(false);
             this.ResumeLayout(false);

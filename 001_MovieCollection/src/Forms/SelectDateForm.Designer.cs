@@ -67,7 +67,7 @@ namespace MovieCollection.Forms
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.RightToLeftLayout = true;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "انتخاب تاریخ";
+            this.Text = "Select Date";
             this.ResumeLayout(false);
         }
 

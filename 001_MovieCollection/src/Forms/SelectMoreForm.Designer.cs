@@ -83,7 +83,7 @@ namespace MovieCollection.Forms
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.RightToLeftLayout = true;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "نتایج جستجو";
+            this.Text = "Search Results";
             this.Shown += new System.EventHandler(this.Form_Shown);
             this.panel_title.ResumeLayout(false);
             this.ResumeLayout(false);

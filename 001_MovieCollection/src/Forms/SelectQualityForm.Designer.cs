@@ -48,7 +48,7 @@ namespace MovieCollection.Forms
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.RightToLeftLayout = true;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "کیفیت فیلم";
+            this.Text = "Movie Quality";
             this.ResumeLayout(false);
         }
 

@@ -73,7 +73,7 @@ namespace MovieCollection.Forms
             this.Name = "StatisticsForm";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "آمار";
+            this.Text = "Statistics";
             this.Load += new System.EventHandler(this.Form_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Form_KeyDown);
             this.panel_title.ResumeLayout(false);

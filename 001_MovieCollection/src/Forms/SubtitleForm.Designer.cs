@@ -117,7 +117,7 @@ namespace MovieCollection.Forms
             this.Name = "SubtitleForm";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "دانلود زیرنویس";
+            this.Text = "Download Subtitle";
             this.Load += new System.EventHandler(this.Form_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Form_KeyDown);
             this.panel_title.ResumeLayout(false);

@@ -77,7 +77,7 @@ namespace MovieCollection.Forms
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.RightToLeftLayout = true;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "بروزرسانی";
+            this.Text = "Update";
             this.Load += new System.EventHandler(this.Form_Load);
             this.panel_title.ResumeLayout(false);
             this.ResumeLayout(false);

@@ -45,7 +45,7 @@ namespace MovieCollection.Forms
             this.Name = "UpgradeForm";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "بروزرسانی دیتابیس";
+            this.Text = "Upgrade Database";
             this.Shown += new System.EventHandler(this.Form_Shown);
             this.ResumeLayout(false);
         }

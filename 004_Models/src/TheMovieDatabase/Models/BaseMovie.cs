@@ -11,9 +11,6 @@ namespace MovieCollection.TheMovieDatabase.Models
 		[JsonProperty("title")]
 		public string Title { get; set; }
 
-		[JsonProperty("original_title")]
-		public string OriginalTitle { get; set; }
-
 		[JsonProperty("overview")]
 		public string Overview { get; set; }
 
@@ -56,18 +53,12 @@ namespace MovieCollection.TheMovieDatabase.Models
 
 	public class SpokenLanguage
 	{
-		[JsonProperty("iso_639_1")]
-		public string Iso6391 { get; set; }
-
 		[JsonProperty("name")]
 		public string Name { get; set; }
 	}
 
 	public class ProductionCountry
 	{
-		[JsonProperty("iso_3166_1")]
-		public string Iso31661 { get; set; }
-
 		[JsonProperty("name")]
 		public string Name { get; set; }
 	}

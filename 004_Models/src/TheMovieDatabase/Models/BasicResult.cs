@@ -14,13 +14,5 @@ namespace MovieCollection.TheMovieDatabase.Models
 
 	public class PagedResult<T> : BasicResult<T>
 	{
-		[JsonProperty("page")]
-		public int Page { get; set; }
-
-		[JsonProperty("total_pages")]
-		public int TotalPages { get; set; }
-
-		[JsonProperty("total_results")]
-		public int TotalResults { get; set; }
 	}
 }

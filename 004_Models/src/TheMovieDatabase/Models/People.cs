@@ -16,8 +16,6 @@ namespace MovieCollection.TheMovieDatabase.Models
 
 	public class Cast : Person
 	{
-		[JsonProperty("character")]
-		public string Character { get; set; }
 	}
 
 	public class Crew : Person

@@ -11,9 +11,6 @@ namespace MovieCollection.TheMovieDatabase.Models
 
 	public class Translation
 	{
-		[JsonProperty("iso_639_1")]
-		public string Iso6391 { get; set; }
-
 		[JsonProperty("english_name")]
 		public string EnglishName { get; set; }
 
