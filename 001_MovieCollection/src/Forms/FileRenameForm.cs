@@ -27,9 +27,8 @@ namespace MovieCollection.Forms
         private void Form_Load(object sender, EventArgs e)
         {
             panel_title.BackColor = AccentColor;
-            var settings = Program.UserSettings.Current.RenameTool;
-            var allowEpisodeTitle = settings.AllowEpisodeTitle;
-            chk_online.Checked = settings.OnlineSearchAfterSelectItem;
+            var allowEpisodeTitle = Program.UserSettings.Current.RenameTool.AllowEpisodeTitle;
+            chk_online.Checked = Program.UserSettings.Current.RenameTool.OnlineSearchAfterSelectItem;
             chk_episodeTitle.Checked = allowEpisodeTitle;
         }
 
