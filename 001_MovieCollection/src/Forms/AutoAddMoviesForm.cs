@@ -1021,10 +1021,7 @@ namespace MovieCollection.Forms
                 if (ratings == null)
                     return;
 
-                model.ImdbRating = ratings.ImdbRating ?? model.ImdbRating;
-                model.ImdbVotes = ratings.ImdbVotes ?? model.ImdbVotes;
-                model.MetaScore = ratings.MetaScore ?? model.MetaScore;
-                model.RottenScore = ratings.RottenScore ?? model.RottenScore;
+                model.SetRatings(ratings);
             }
             catch (Exception ex)
             {

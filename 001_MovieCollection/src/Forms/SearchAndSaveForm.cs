@@ -550,12 +550,7 @@ namespace MovieCollection.Forms
                 ResetScores();
 
                 if (_model?.ImdbId == imdbid)
-                {
-                    _model.ImdbRating = omdb.ImdbRating ?? _model.ImdbRating;
-                    _model.ImdbVotes = omdb.ImdbVotes ?? _model.ImdbVotes;
-                    _model.MetaScore = omdb.MetaScore ?? _model.MetaScore;
-                    _model.RottenScore = omdb.RottenScore ?? _model.RottenScore;
-                }
+                    _model.SetRatings(omdb);
 
                 if (omdb.ImdbRating.HasValue)
                 {

@@ -41,6 +41,15 @@ namespace MovieCollection
 			return movie;
 		}
 
+		/// <summary>Takes the fetched scores, keeping the model's own where none was fetched.</summary>
+		public static void SetRatings(this MovieViewModel model, MovieViewModel ratings)
+		{
+			model.ImdbRating = ratings.ImdbRating ?? model.ImdbRating;
+			model.ImdbVotes = ratings.ImdbVotes ?? model.ImdbVotes;
+			model.MetaScore = ratings.MetaScore ?? model.MetaScore;
+			model.RottenScore = ratings.RottenScore ?? model.RottenScore;
+		}
+
 		public static NewUserMovie GetNewUserMovie(this Movie movie)
 		{
 			var newMovie = new NewUserMovie
