@@ -35,46 +35,59 @@ namespace MovieCollection.Tests
         [Fact]
         public async Task ScansAddsTheReadyFilesAndFindsThemOnTheNextScan()
         {
-            var folder = Path.Combine(Program.MainDataPath, "Library") + Path.DirectorySeparatorChar;
-            var scan = Path.Combine(folder, "Downloads");
-            Directory.CreateDirectory(scan);
-            foreach (var name in new[] { "Inception.2010.1080p.mkv", "Breaking.Bad.S01E03.mkv", "The.Matrix.tt0133093.mkv", "clip.mkv", "notes.txt" })
-                File.WriteAllText(Path.Combine(scan, name), name);
-            MovieFolderDataStore.AddNewBaseFolder("Library", folder);
-
-            AutoAddMoviesForm form = null;
-            TestEnvironment.OnUiThread(() =>
+            // A database of its own, so that both movies are new to it.
+            var programDatabase = TestEnvironment.UseNewDatabase("AutoAdd");
+            try
             {
-                form = new AutoAddMoviesForm();
-                form.Show();
-                var folders = Get<ComboBox>(form, "cmb_folder");
-                folders.SelectedItem = folders.Items.Cast<MovieFolder>().Single(x => x.Path == folder);
-                Get<TextBox>(form, "txt_filePath").Text = scan;
-            });
+                var folder = Path.Combine(Program.MainDataPath, "Library") + Path.DirectorySeparatorChar;
+                var scan = Path.Combine(folder, "Downloads");
+                Directory.CreateDirectory(scan);
+                foreach (var name in new[] { "Inception.2010.1080p.mkv", "Breaking.Bad.S01E03.mkv", "The.Matrix.tt0133093.mkv", "clip.mkv", "notes.txt" })
+                    File.WriteAllText(Path.Combine(scan, name), name);
+                MovieFolderDataStore.AddNewBaseFolder("Library", folder);
 
-            var first = await ScanAsync(form);
-            Assert.Equal(AutoAddStatus.Ready, first["Inception.2010.1080p.mkv"]);
-            Assert.Equal(AutoAddStatus.Ready, first["Breaking.Bad.S01E03.mkv"]);
-            Assert.Equal(AutoAddStatus.Unable, first["The.Matrix.tt0133093.mkv"]);
-            Assert.Equal(AutoAddStatus.Unable, first["clip.mkv"]);
+                AutoAddMoviesForm form = null;
+                TestEnvironment.OnUiThread(() =>
+                {
+                    form = new AutoAddMoviesForm();
+                    form.Show();
+                    var folders = Get<ComboBox>(form, "cmb_folder");
+                    folders.SelectedItem = folders.Items.Cast<MovieFolder>().Single(x => x.Path == folder);
+                    Get<TextBox>(form, "txt_filePath").Text = scan;
+                });
 
-            // The add step itself, behind the add button's licence check (the free licence refuses auto-add).
-            var addStep = typeof(AutoAddMoviesForm).GetMethod("AutoAddMoviesAsync", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-            form.BeginInvoke((System.Action)(() => addStep.Invoke(form, null)));
-            string[] summary = null;
-            await WaitUntilAsync(() => Application.OpenForms.Cast<Form>().Any(x => x.GetType().Name == "MessageBoxForm"));
-            summary = TestEnvironment.ConfirmMessageBoxes();
-            Assert.Contains(summary, x => x.Contains("تعداد فایل های ثبت شده: 2"));
+                var first = await ScanAsync(form);
+                Assert.Equal(AutoAddStatus.Ready, first["Inception.2010.1080p.mkv"]);
+                Assert.Equal(AutoAddStatus.Ready, first["Breaking.Bad.S01E03.mkv"]);
+                Assert.Equal(AutoAddStatus.Unable, first["The.Matrix.tt0133093.mkv"]);
+                Assert.Equal(AutoAddStatus.Unable, first["clip.mkv"]);
 
-            Assert.True(MovieFileDataStore.IsFileExistsWithFullPath(Path.Combine(scan, "Inception.2010.1080p.mkv")));
-            var seriesId = MovieDataStore.GetMovieIdByImdbId("tt0903747");
-            Assert.NotNull(seriesId);
-            Assert.Contains(MovieFileDataStore.GetFilesByMovieId(seriesId.Value), x => x.Season == 1 && x.Episode == 3);
+                // The add step itself, behind the add button's licence check (the free licence refuses auto-add);
+                // started one below the free limit, the movies it stores are counted.
+                Program.LicenseService.SetMovieCount(Services.LicenseService.FreeMaximumCount - 1);
+                var addStep = typeof(AutoAddMoviesForm).GetMethod("AutoAddMoviesAsync", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                form.BeginInvoke((System.Action)(() => addStep.Invoke(form, null)));
+                string[] summary = null;
+                await WaitUntilAsync(() => Application.OpenForms.Cast<Form>().Any(x => x.GetType().Name == "MessageBoxForm"));
+                summary = TestEnvironment.ConfirmMessageBoxes();
+                Assert.Contains(summary, x => x.Contains("تعداد فایل های ثبت شده: 2"));
+                Assert.False(Program.LicenseService.IsAddMovieAllowed);
 
-            var second = await ScanAsync(form);
-            TestEnvironment.OnUiThread(form.Close);
-            Assert.Equal(AutoAddStatus.Exists, second["Inception.2010.1080p.mkv"]);
-            Assert.Equal(AutoAddStatus.Exists, second["Breaking.Bad.S01E03.mkv"]);
+                Assert.True(MovieFileDataStore.IsFileExistsWithFullPath(Path.Combine(scan, "Inception.2010.1080p.mkv")));
+                var seriesId = MovieDataStore.GetMovieIdByImdbId("tt0903747");
+                Assert.NotNull(seriesId);
+                Assert.Contains(MovieFileDataStore.GetFilesByMovieId(seriesId.Value), x => x.Season == 1 && x.Episode == 3);
+
+                var second = await ScanAsync(form);
+                TestEnvironment.OnUiThread(form.Close);
+                Assert.Equal(AutoAddStatus.Exists, second["Inception.2010.1080p.mkv"]);
+                Assert.Equal(AutoAddStatus.Exists, second["Breaking.Bad.S01E03.mkv"]);
+            }
+            finally
+            {
+                Program.LicenseService.SetMovieCount(0);
+                DbOptions.ConnectionString = programDatabase;
+            }
         }
     }
 }

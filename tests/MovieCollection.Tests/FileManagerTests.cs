@@ -82,13 +82,9 @@ namespace MovieCollection.Tests
         public async Task ClosesByItselfWhenNoMovieFolderIsRegisteredAndTheMainWindowStays()
         {
             // A database of its own, with no movie folder, as after a new user's first save.
-            var programDatabase = DbOptions.ConnectionString;
-            var file = Path.Combine(Program.MainDataPath, "NoFolders", "NoFolders.mdf");
-            DbOperations.CreateDatabase(file, Path.ChangeExtension(file, ".ldf"));
-            DbOptions.ConnectionString = DbOptions.GetConnectionString(file);
+            var programDatabase = TestEnvironment.UseNewDatabase("NoFolders");
             try
             {
-                new DbMigrator(DbOptions.ConnectionString).MigrateToLatestVersion();
                 var movieId = await MovieDataStore.AddNewMovieAsync(new Data.Models.Movie { Name = "First Movie", Year = "2001" });
 
                 MainForm main = null;

@@ -1,6 +1,8 @@
 using System.Threading.Tasks;
+using System.Windows.Forms;
 using MovieCollection.Data;
 using MovieCollection.Forms;
+using MovieCollection.Models.Enums;
 using MovieCollection.Services;
 using Xunit;
 using static MovieCollection.Tests.SearchAndSaveTests;
@@ -57,6 +59,29 @@ namespace MovieCollection.Tests
 
             Assert.Contains(refusal, x => x.Contains("برای ثبت خودکار فیلم‌ها لازم است لایسنس نرم افزار را خریداری نمایید"));
             Assert.Equal(count, await MovieDataStore.GetMoviesCountAsync(Program.ConnectionString));
+        }
+
+        [Fact]
+        public async Task AddWindowSaveAtTheLimitShowsThePurchaseMessageAndStoresNothing()
+        {
+            Program.UserSettings.Current.Search.IsAutoAddCollectionPromoted = true;
+            var form = await SearchAsync("tt0234215", SearchBy.ImdbId);
+            await WaitUntilAsync(() => Get<PictureBox>(form, "pictureBox_cover").Image != null);
+            Program.LicenseService.SetMovieCount(LicenseService.FreeMaximumCount);
+            try
+            {
+                TestEnvironment.ClickLater(form, "btn_save");
+                await WaitUntilAsync(TestEnvironment.IsMessageBoxOpen);
+                var refusal = TestEnvironment.ConfirmMessageBoxes("Cancel");
+                TestEnvironment.OnUiThread(form.Close);
+
+                Assert.Contains(refusal, x => x.Contains("برای ثبت فیلم جدید لازم است لایسنس نرم افزار را خریداری نمایید"));
+                Assert.Null(MovieDataStore.GetMovieIdByImdbId("tt0234215"));
+            }
+            finally
+            {
+                Program.LicenseService.SetMovieCount(0);
+            }
         }
     }
 }

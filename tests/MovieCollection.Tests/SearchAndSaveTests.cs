@@ -38,7 +38,7 @@ namespace MovieCollection.Tests
             throw new TimeoutException();
         }
 
-        private static async Task<SearchAndSaveForm> SearchAsync(string keyword, SearchBy searchBy)
+        internal static async Task<SearchAndSaveForm> SearchAsync(string keyword, SearchBy searchBy)
         {
             SearchAndSaveForm form = null;
             TestEnvironment.OnUiThread(() =>

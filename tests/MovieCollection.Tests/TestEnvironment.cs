@@ -65,6 +65,17 @@ namespace MovieCollection.Tests
             });
         }
 
+        /// <summary>Points the program's data stores at a new, migrated database of its own; returns the one to point back to.</summary>
+        public static string UseNewDatabase(string name)
+        {
+            var programDatabase = Data.DbOptions.ConnectionString;
+            var file = Path.Combine(Program.MainDataPath, name, name + ".mdf");
+            Data.DbOperations.CreateDatabase(file, Path.ChangeExtension(file, ".ldf"));
+            Data.DbOptions.ConnectionString = Data.DbOptions.GetConnectionString(file);
+            new Data.DbMigrator(Data.DbOptions.ConnectionString).MigrateToLatestVersion();
+            return programDatabase;
+        }
+
         /// <summary>Runs the action on the forms' thread and waits for it.</summary>
         public static void OnUiThread(Action action)
         {

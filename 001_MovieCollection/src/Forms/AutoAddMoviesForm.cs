@@ -828,6 +828,7 @@ namespace MovieCollection.Forms
                     }
 
                 newMovie.Id = movieId;
+                Program.LicenseService.IncrementMovieCount();
 
                 return newMovie;
             }

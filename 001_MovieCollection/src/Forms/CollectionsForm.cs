@@ -128,8 +128,7 @@ namespace MovieCollection.Forms
             }
             else if (!Program.LicenseService.IsAddMovieAllowed)
             {
-                if (ShowRightAlignedMessageBox("برای ثبت فیلم جدید لازم است لایسنس نرم افزار را خریداری نمایید.‏\nبرای کسب اطلاعات بیشتر بر روی «تایید» کلیک کنید.‏", "نیازمند خرید لایسنس", MessageBoxButtons.OKCancel, MessageBoxIcon.Error) == DialogResult.OK)
-                    Providers.ProcessProvider.LaunchUrl(Constants.Articles.GetArticleUrl("how-to-buy-and-register"));
+                ShowLicenseRequiredMessage();
             }
             else
             {

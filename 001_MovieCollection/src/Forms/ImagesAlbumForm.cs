@@ -8,6 +8,11 @@ namespace MovieCollection.Forms
     /// <summary>The photo album of a movie: its posters, of which the user picks one.</summary>
     public class ImagesAlbumForm : SelectMoreForm
     {
+        public ImagesAlbumForm()
+        {
+            Text = "Photo Album";
+        }
+
         public new ImageViewModel SelectedItem => base.SelectedItem?.SourceObject as ImageViewModel;
 
         public void SetValues(IEnumerable<ImageViewModel> images)

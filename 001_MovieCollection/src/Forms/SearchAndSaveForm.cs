@@ -936,6 +936,12 @@ namespace MovieCollection.Forms
 
         private async void SaveButton_Click(object sender, EventArgs e)
         {
+            if (!Program.LicenseService.IsAddMovieAllowed)
+            {
+                ShowLicenseRequiredMessage();
+                return;
+            }
+
             if (IsInputValid() == false)
             {
                 return;

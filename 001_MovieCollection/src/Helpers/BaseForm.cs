@@ -19,5 +19,12 @@ namespace MovieCollection.Forms
         {
             return MessageBox.Show(owner, text, caption, buttons, icon, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
         }
+
+        /// <summary>The main window's refusal when the licence allows no new movie, with its link on "OK".</summary>
+        protected void ShowLicenseRequiredMessage()
+        {
+            if (ShowRightAlignedMessageBox("برای ثبت فیلم جدید لازم است لایسنس نرم افزار را خریداری نمایید.‏\nبرای کسب اطلاعات بیشتر بر روی «تایید» کلیک کنید.‏", "نیازمند خرید لایسنس", MessageBoxButtons.OKCancel, MessageBoxIcon.Error) == DialogResult.OK)
+                Providers.ProcessProvider.LaunchUrl(Constants.Articles.GetArticleUrl("how-to-buy-and-register"));
+        }
     }
 }

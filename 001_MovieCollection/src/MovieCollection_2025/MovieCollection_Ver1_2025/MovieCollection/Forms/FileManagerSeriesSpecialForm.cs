@@ -154,13 +154,13 @@ namespace MovieCollection.Forms
                 return;
             }
 
-            treeView1.SelectedNode.Remove();
+            treeView1.SelectedNode?.Remove();
         }
 
         private void EpisodeButton_Click(object sender, EventArgs e)
         {
-            treeView1.SelectedNode.Nodes.Add(string.Format("Episode {0}", treeView1.SelectedNode.Nodes.Count + 1));
-            treeView1.SelectedNode.Expand();
+            treeView1.SelectedNode?.Nodes.Add(string.Format("Episode {0}", treeView1.SelectedNode.Nodes.Count + 1));
+            treeView1.SelectedNode?.Expand();
         }
 
         private void SeasonButton_Click(object sender, EventArgs e)
