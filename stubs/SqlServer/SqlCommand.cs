@@ -91,11 +91,12 @@ namespace System.Data.SqlClient
             if (Connection?.Inner == null)
                 throw new InvalidOperationException("ExecuteNonQuery requires an open and available Connection.");
 
-            var createDatabase = Regex.Match(CommandText, @"^\s*CREATE\s+DATABASE\s+\[?(\w+)\]?\s+ON\b.*?FILENAME\s*=\s*N?'([^']+)'.*?LOG\s+ON\b.*?FILENAME\s*=\s*N?'([^']+)'",
+            var createDatabase = Regex.Match(CommandText, @"^\s*CREATE\s+DATABASE\s+\[?(\w+)\]?\s+ON\b.*?FILENAME\s*=\s*N?'((?:[^']|'')+)'.*?LOG\s+ON\b.*?FILENAME\s*=\s*N?'((?:[^']|'')+)'",
                 RegexOptions.IgnoreCase | RegexOptions.Singleline);
             if (createDatabase.Success)
             {
-                CreateDatabase(createDatabase.Groups[1].Value, createDatabase.Groups[2].Value, createDatabase.Groups[3].Value);
+                // A quote inside a T-SQL string is written twice.
+                CreateDatabase(createDatabase.Groups[1].Value, createDatabase.Groups[2].Value.Replace("''", "'"), createDatabase.Groups[3].Value.Replace("''", "'"));
                 return false;
             }
 

@@ -13,7 +13,7 @@ using static MovieCollection.Tests.SearchAndSaveTests;
 
 namespace MovieCollection.Tests
 {
-    /// <summary>The auto-add window: scan a folder, add the ready files (past the licence check), scan again.</summary>
+    /// <summary>The auto-add window: scan a folder, add the ready files (past the licence check), scan again; its movie preview.</summary>
     public class AutoAddMoviesTests
     {
         public AutoAddMoviesTests()
@@ -62,15 +62,27 @@ namespace MovieCollection.Tests
                 Assert.Equal(AutoAddStatus.Unable, first["The.Matrix.tt0133093.mkv"]);
                 Assert.Equal(AutoAddStatus.Unable, first["clip.mkv"]);
 
-                // The add step itself, behind the add button's licence check (the free licence refuses auto-add);
-                // started one below the free limit, the movies it stores are counted.
-                Program.LicenseService.SetMovieCount(Services.LicenseService.FreeMaximumCount - 1);
+                // The add step itself, behind the add button's licence check (the free licence refuses auto-add).
                 var addStep = typeof(AutoAddMoviesForm).GetMethod("AutoAddMoviesAsync", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-                form.BeginInvoke((System.Action)(() => addStep.Invoke(form, null)));
-                string[] summary = null;
-                await WaitUntilAsync(() => Application.OpenForms.Cast<Form>().Any(x => x.GetType().Name == "MessageBoxForm"));
-                summary = TestEnvironment.ConfirmMessageBoxes();
-                Assert.Contains(summary, x => x.Contains("تعداد فایل های ثبت شده: 2"));
+                async Task<string[]> AddAsync()
+                {
+                    form.BeginInvoke((System.Action)(() => addStep.Invoke(form, null)));
+                    await WaitUntilAsync(TestEnvironment.IsMessageBoxOpen);
+                    return TestEnvironment.ConfirmMessageBoxes();
+                }
+
+                // While the web services are down nothing is found; that is not kept, so after a new scan the movies are found.
+                var online = TestEnvironment.GetField(form, "_movieSource");
+                TestEnvironment.UseServices("http://127.0.0.1:1");
+                TestEnvironment.SetField(form, "_movieSource", Essentials.GetTheMovieDatabaseProvider());
+                TestEnvironment.UseServices(null);
+                Assert.Contains(await AddAsync(), x => x.Contains("تعداد فایل های ثبت شده: 0"));
+                TestEnvironment.SetField(form, "_movieSource", online);
+                Assert.Equal(AutoAddStatus.Ready, (await ScanAsync(form))["Inception.2010.1080p.mkv"]);
+
+                // Started one below the free limit, the movies it stores are counted.
+                Program.LicenseService.SetMovieCount(Services.LicenseService.FreeMaximumCount - 1);
+                Assert.Contains(await AddAsync(), x => x.Contains("تعداد فایل های ثبت شده: 2"));
                 Assert.False(Program.LicenseService.IsAddMovieAllowed);
 
                 Assert.True(MovieFileDataStore.IsFileExistsWithFullPath(Path.Combine(scan, "Inception.2010.1080p.mkv")));
@@ -88,6 +100,23 @@ namespace MovieCollection.Tests
                 Program.LicenseService.SetMovieCount(0);
                 DbOptions.ConnectionString = programDatabase;
             }
+        }
+
+        [Fact]
+        public async Task PreviewShowsTheWriterAndTheDirectorApart()
+        {
+            var movie = await Essentials.GetTheMovieDatabaseProvider().GetMovieByNameAsync("inception", MovieLibrary.MovieType.Movie, "2010");
+            string[] creators = null;
+            TestEnvironment.OnUiThread(() =>
+            {
+                using (var form = new MoviePreviewForm(movie))
+                {
+                    form.Show();
+                    creators = new[] { "lbl_creatorHeader1", "lbl_creator1", "lbl_creatorHeader2", "lbl_creator2" }.Select(x => Get<Label>(form, x).Text).ToArray();
+                }
+            });
+
+            Assert.Equal(new[] { "Writer", "Christopher Nolan", "Director", "Christopher Nolan" }, creators);
         }
     }
 }

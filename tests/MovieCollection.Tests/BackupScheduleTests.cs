@@ -1,4 +1,8 @@
+using System;
 using System.IO;
+using System.Net;
+using System.Net.Http;
+using System.Net.Sockets;
 using System.Threading.Tasks;
 using MovieCollection.Data;
 using System.Windows.Forms;
@@ -33,6 +37,31 @@ namespace MovieCollection.Tests
             });
             await WaitUntilAsync(() => Get<Button>(form, "btn_start").Enabled);
             TestEnvironment.OnUiThread(form.Close);
+
+            // Requests that time out leave the update to go on to its end.
+            var silent = new TcpListener(IPAddress.Loopback, 0);
+            silent.Start();
+            TestEnvironment.UseServices($"http://127.0.0.1:{((IPEndPoint)silent.LocalEndpoint).Port}");
+            try
+            {
+                TestEnvironment.OnUiThread(() =>
+                {
+                    form = new UpdateRatingsForm();
+                    form.Show();
+                    TestEnvironment.SetField(form, "_cacheService", new CacheService(new HttpClient { Timeout = TimeSpan.FromMilliseconds(200) }));
+                    TestEnvironment.Click(form, "btn_start");
+                });
+                await WaitUntilAsync(() => Get<Button>(form, "btn_start").Enabled);
+            }
+            finally
+            {
+                TestEnvironment.UseServices(null);
+                silent.Stop();
+            }
+            var status = string.Empty;
+            TestEnvironment.OnUiThread(() => status = Get<Label>(form, "lbl_status").Text);
+            TestEnvironment.OnUiThread(form.Close);
+            Assert.StartsWith("امتیاز 0 فیلم", status);
 
             var movie = await MovieDataStore.GetMovieByIdAsync(movieId);
             Assert.Equal(8.8m, movie.ImdbScore);

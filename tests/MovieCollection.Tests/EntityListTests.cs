@@ -60,6 +60,7 @@ namespace MovieCollection.Tests
             var collectionId = await CollectionDataStore.GetOrAddNewCollectionAsync("The Matrix Collection");
             if (!MovieDataStore.IsMovieBelongsToAnyCollection(movieId))
                 await MovieDataStore.AddMovieToCollectionAsync(movieId, collectionId);
+            await CollectionDataStore.GetOrAddNewCollectionAsync("Another Collection");
 
             var form = Open<CollectionsForm>("The Matrix Collection");
             TestEnvironment.OnUiThread(() => TestEnvironment.Click(form, "btn_parts"));
@@ -68,7 +69,22 @@ namespace MovieCollection.Tests
             Models.ViewModels.CollectionMovieViewModel[] movies = null;
             TestEnvironment.OnUiThread(() => movies = ((System.Collections.IList)Get<DataGridView>(form, "dataGridView_movies").DataSource)
                 .Cast<Models.ViewModels.CollectionMovieViewModel>().ToArray());
+
+            // Another collection chosen while the parts are on their way keeps its own (no) movies.
+            var others = -1;
+            TestEnvironment.OnUiThread(() =>
+            {
+                TestEnvironment.Click(form, "btn_parts");
+                var grid = Get<DataGridView>(form, "dataGridView1");
+                var row = grid.Rows.Cast<DataGridViewRow>().First(x => (string)x.Cells[0].Value == "Another Collection");
+                grid.CurrentCell = row.Cells[0];
+                row.Selected = true;
+            });
+            await Task.Delay(1000);
+            TestEnvironment.OnUiThread(() => others = ((System.Collections.IList)Get<DataGridView>(form, "dataGridView_movies").DataSource).Count);
             TestEnvironment.OnUiThread(form.Close);
+
+            Assert.Equal(0, others);
 
             Assert.Equal("حذف از لیست", movies.Single(x => x.Title == "The Matrix").ActionText);
             Assert.Equal("ثبت فیلم", movies.Single(x => x.Title == "The Matrix Reloaded").ActionText);

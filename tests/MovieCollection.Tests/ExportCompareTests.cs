@@ -39,7 +39,7 @@ namespace MovieCollection.Tests
         {
             var folder = await AddExportedMovieAsync();
             Directory.CreateDirectory(folder);
-            var settings = new ExportSettings { IsDirectorsChecked = true, IsImdbScoreChecked = false, IsMetaScoreChecked = false, MainFont = new System.Drawing.Font("Tahoma", 9), TitleFont = new System.Drawing.Font("Tahoma", 9) };
+            var settings = new ExportSettings { IsDirectorsChecked = true, IsImdbScoreChecked = false, IsMetaScoreChecked = false, MainFont = new System.Drawing.Font("Tahoma", 9), TitleFont = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Bold) };
             ExportForm.Export(Path.Combine(folder, "a.xlsx"), settings);
             ExportForm.Export(Path.Combine(folder, "a.docx"), settings);
 
@@ -52,6 +52,7 @@ namespace MovieCollection.Tests
             }
             using (var word = WordprocessingDocument.Open(Path.Combine(folder, "a.docx"), false))
             {
+                Assert.Empty(new DocumentFormat.OpenXml.Validation.OpenXmlValidator().Validate(word).Select(x => $"{x.Path?.XPath}: {x.Description}"));
                 var cells = word.MainDocumentPart.Document.Body.Descendants<DocumentFormat.OpenXml.Wordprocessing.TableRow>()
                     .Select(r => r.Descendants<DocumentFormat.OpenXml.Wordprocessing.TableCell>().Select(c => c.InnerText).ToList()).ToList();
                 Assert.Equal(new[] { "#", "نام", "سال", "نوع", "کیفیت", "کارگردانان" }, cells[0]);

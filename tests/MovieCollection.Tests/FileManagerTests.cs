@@ -79,6 +79,36 @@ namespace MovieCollection.Tests
         }
 
         [Fact]
+        public async Task AMovieDeletedMeanwhileIsSaidOnceAndTheWindowCloses()
+        {
+            MovieFolderDataStore.AddNewBaseFolder("Gone", Path.Combine(Program.MainDataPath, "Gone") + Path.DirectorySeparatorChar);
+            var movieId = await MovieDataStore.AddNewMovieAsync(new Data.Models.Movie { Name = "Gone", Year = "2002" });
+            MovieDataStore.DeleteMovie(movieId);
+
+            var shown = false;
+            TestEnvironment.OnUiThread(() =>
+            {
+                var form = new FileManagerForm(movieId);
+                _ = form.Handle;
+                form.BeginInvoke((System.Action)(() =>
+                {
+                    using (form)
+                        form.ShowDialog();
+                    shown = true;
+                }));
+            });
+            await WaitUntilAsync(TestEnvironment.IsMessageBoxOpen);
+            var messages = TestEnvironment.ConfirmMessageBoxes();
+            await Task.Delay(1000);
+            var later = TestEnvironment.ConfirmMessageBoxes();
+            await WaitUntilAsync(() => shown);
+
+            Assert.Contains(messages, x => x.Contains("فیلم مورد نظر وجود ندارد"));
+            Assert.Empty(later);
+            TestEnvironment.OnUiThread(() => Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), x => x is FileManagerForm));
+        }
+
+        [Fact]
         public async Task ClosesByItselfWhenNoMovieFolderIsRegisteredAndTheMainWindowStays()
         {
             // A database of its own, with no movie folder, as after a new user's first save.

@@ -48,7 +48,23 @@ namespace MovieCollection.Tests
             TestEnvironment.OnUiThread(() => TestEnvironment.Click(form, "btn_search"));
             await WaitUntilAsync(() => Get<DataGridView>(form, "dataGridView1").Rows.Cast<DataGridViewRow>().All(x => (string)x.Cells[2].Value != string.Empty));
             TestEnvironment.OnUiThread(() => TestEnvironment.Click(form, "btn_rename"));
+
+            // Clearing the list while a search is on its way leaves the search to end well.
+            var late = Path.Combine(Program.MainDataPath, "interstellar.2014.mkv");
+            File.WriteAllText(late, late);
+            TestEnvironment.OnUiThread(() => adding = (Task)typeof(FileRenameForm)
+                .GetMethod("AddFilesAsync", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { new[] { late } }));
+            await WaitUntilAsync(() => adding.IsCompleted);
+            TestEnvironment.UnhandledExceptions.Clear();
+            TestEnvironment.OnUiThread(() =>
+            {
+                TestEnvironment.Click(form, "btn_search");
+                TestEnvironment.Click(form, "btn_clear");
+            });
+            await Task.Delay(1000);
             TestEnvironment.OnUiThread(form.Close);
+
+            Assert.Empty(TestEnvironment.UnhandledExceptions);
 
             Assert.Contains(refusal, x => x.Contains("فایلی انتخاب نشده است"));
             Assert.Equal(new[] { "Breaking Bad S01E02 - Cat's in the Bag....mkv", "Inception (2010).mkv", "The Matrix (1999).mkv" },

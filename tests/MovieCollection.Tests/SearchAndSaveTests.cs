@@ -134,6 +134,35 @@ namespace MovieCollection.Tests
         }
 
         [Fact]
+        public async Task RatingsServerDownLeavesTheFoundMovieShown()
+        {
+            SearchAndSaveForm form = null;
+            TestEnvironment.OnUiThread(() =>
+            {
+                form = new SearchAndSaveForm();
+                form.Show();
+                Get<TextBox>(form, "txt_searchkeyword").Text = "inception";
+            });
+            // The form's movie sources were made before: only the ratings server, asked at each request, is down.
+            TestEnvironment.UseServices("http://127.0.0.1:1");
+            try
+            {
+                TestEnvironment.UnhandledExceptions.Clear();
+                TestEnvironment.OnUiThread(() => TestEnvironment.Click(form, "btn_search"));
+                await WaitUntilAsync(() => Get<Button>(form, "btn_search").Enabled);
+                await Task.Delay(500);
+            }
+            finally
+            {
+                TestEnvironment.UseServices(null);
+            }
+            TestEnvironment.OnUiThread(form.Close);
+
+            Assert.Empty(TestEnvironment.UnhandledExceptions);
+            Assert.Equal("Inception", Get<MovieViewModel>(form, "_model").Title);
+        }
+
+        [Fact]
         public async Task SearchWithoutMatchOrKeywordSaysSo()
         {
             var nothing = await SearchAsync("no such film", SearchBy.MovieName);

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using MovieCollection.Data;
@@ -43,6 +44,17 @@ namespace MovieCollection.Tests
             MovieDataStore.DeleteMovie(first);
             Assert.False(MovieFileDataStore.IsFileExists("a/first.mkv"));
             Assert.Empty(await MovieDataStore.GetMovieDirectorsAsync(first));
+        }
+
+        [Fact]
+        public void DatabaseIsCreatedInAFolderWithAnApostrophe()
+        {
+            var file = Path.Combine(Program.MainDataPath, "O'Brien", "MovieDB.mdf");
+
+            DbOperations.CreateDatabase(file, Path.ChangeExtension(file, ".ldf"));
+
+            Assert.True(File.Exists(file));
+            Assert.True(File.Exists(Path.ChangeExtension(file, ".ldf")));
         }
 
         [Fact]

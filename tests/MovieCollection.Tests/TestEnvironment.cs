@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -18,6 +19,12 @@ namespace MovieCollection.Tests
     public static class TestEnvironment
     {
         public static readonly string RepositoryRoot = FindRepositoryRoot();
+
+        /// <summary>The stand-in server's address.</summary>
+        public static readonly string Services;
+
+        /// <summary>What the forms' async void handlers threw: Windows ends the program with it, Mono's own context drops it.</summary>
+        public static readonly List<Exception> UnhandledExceptions = new List<Exception>();
 
         private static Form UiThread;
 
@@ -49,8 +56,12 @@ namespace MovieCollection.Tests
             });
             var port = server.StandardOutput.ReadLine();
             AppDomain.CurrentDomain.ProcessExit += (s, e) => server.Kill();
-            Environment.SetEnvironmentVariable("MOVIECOLLECTION_SERVICES", $"http://127.0.0.1:{port}");
+            Services = $"http://127.0.0.1:{port}";
+            UseServices(null);
         }
+
+        /// <summary>Points the web clients at another address, such as a port where nothing answers; null points them back at the stand-in server.</summary>
+        public static void UseServices(string baseUrl) => Environment.SetEnvironmentVariable("MOVIECOLLECTION_SERVICES", baseUrl ?? Services);
 
         /// <summary>Starts the environment; creates the database with the first-run screen when it is missing.</summary>
         public static void EnsureDatabase()
@@ -82,8 +93,8 @@ namespace MovieCollection.Tests
             UiThread.Invoke((Action)(() =>
             {
                 // The forms' awaits continue on this thread, as they do under the program's Application.Run.
-                if (!(SynchronizationContext.Current is WindowsFormsSynchronizationContext))
-                    SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                if (!(SynchronizationContext.Current is RecordingContext))
+                    SynchronizationContext.SetSynchronizationContext(new RecordingContext());
                 action();
             }));
         }
@@ -127,6 +138,10 @@ namespace MovieCollection.Tests
             throw new MissingFieldException(form.GetType().Name, name);
         }
 
+        /// <summary>Replaces a field of the form, such as a web client, with one of the test's.</summary>
+        public static void SetField(Form form, string name, object value) =>
+            form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, value);
+
         private static string GetMessageBoxText(Form box) =>
             box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(box) as string;
 
@@ -135,6 +150,34 @@ namespace MovieCollection.Tests
             // Raises the button's Click as a user's click does, also while the form is not shown.
             var button = GetField(form, buttonName);
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>The forms' context (WinForms' own, which is sealed, within), keeping what a posted callback throws in <see cref="UnhandledExceptions"/>.</summary>
+        private class RecordingContext : SynchronizationContext
+        {
+            private readonly WindowsFormsSynchronizationContext _forms = new WindowsFormsSynchronizationContext();
+
+            public override void Send(SendOrPostCallback callback, object state) => _forms.Send(callback, state);
+
+            public override void Post(SendOrPostCallback callback, object state) => _forms.Post(s =>
+            {
+                var previous = Current;
+                SetSynchronizationContext(this);
+                try
+                {
+                    callback(s);
+                }
+                catch (Exception ex)
+                {
+                    UnhandledExceptions.Add(ex);
+                }
+                finally
+                {
+                    SetSynchronizationContext(previous);
+                }
+            }, state);
+
+            public override SynchronizationContext CreateCopy() => this;
         }
 
         private static string FindRepositoryRoot()

@@ -116,7 +116,7 @@ namespace MovieCollection.Forms
                 // Upper-cases the drive part of the path.
                 if (txt_path.Text.Length > 1 && txt_path.Text[1] == ':')
                 {
-                    string[] splittedPath = { txt_path.Text.Substring(0, 3), txt_path.Text.Substring(3) };
+                    string[] splittedPath = { txt_path.Text.Substring(0, 2), txt_path.Text.Substring(2) };
                     txt_path.Text = splittedPath[0].ToUpper(System.Globalization.CultureInfo.InvariantCulture) + splittedPath[1];
                 }
 

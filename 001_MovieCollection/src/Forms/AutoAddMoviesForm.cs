@@ -777,11 +777,13 @@ namespace MovieCollection.Forms
             {
                 Log.Error(ex, "Error while getting movie data.");
                 item.SetStatus(AutoAddStatus.Failed, $"در هنگام برقراری ارتباط با سرور خطایی رخ داده است.{CharConstants.RLM}");
+                return null;
             }
             catch (Exception ex)
             {
                 Log.Error(ex, "Search movie '{Title}' ({Year}) error.", item.Title, item.Year);
                 item.SetStatus(AutoAddStatus.Failed, ex.Message);
+                return null;
             }
 
             if (model != null)
@@ -1067,13 +1069,12 @@ namespace MovieCollection.Forms
                     {
                         seasonModel =
                             await _movieSource.GetSeasonBySourceIdAsync(sourceId, season);
+                        _seasonCache.TryAdd((sourceId, season), seasonModel);
                     }
                     catch (HttpRequestException ex)
                     {
                         Log.Error(ex, "Error: S{Season} E{Episode}", season, episode);
                     }
-
-                    _seasonCache.TryAdd((sourceId, season), seasonModel);
                 }
 
                 return seasonModel?.Episodes.FirstOrDefault(x => x.EpisodeNumber == episode)?.Title;

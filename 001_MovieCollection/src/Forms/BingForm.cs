@@ -50,7 +50,10 @@ namespace MovieCollection.Forms
             {
                 var bytes = await Program.HttpClient.GetByteArrayAsync(BingUrl + image.Url);
                 if (SelectedImage == image)
+                {
+                    pictureBox1.Image?.Dispose();
                     pictureBox1.Image = Image.FromStream(new MemoryStream(bytes));
+                }
             }
             catch (HttpRequestException ex)
             {

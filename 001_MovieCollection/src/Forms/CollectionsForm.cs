@@ -108,6 +108,9 @@ namespace MovieCollection.Forms
                 }
             }
 
+            if (SelectedItem?.Id != collection.Id)
+                return;
+
             dataGridView_movies.AutoGenerateColumns = false;
             dataGridView_movies.DataSource = movies;
         }

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Net.Http;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Serilog;
 
@@ -41,7 +42,7 @@ namespace MovieCollection.Forms
                 FormStatus = Status.Downloaded;
                 Close();
             }
-            catch (Exception ex) when (ex is HttpRequestException || ex is ArgumentException)
+            catch (Exception ex) when (ex is HttpRequestException || ex is TaskCanceledException || ex is ArgumentException)
             {
                 Log.Error(ex, "Error while downloading image.");
                 ShowRightAlignedMessageBox(ex.Message, "خطا در دانلود تصویر", MessageBoxButtons.OK, MessageBoxIcon.Error);

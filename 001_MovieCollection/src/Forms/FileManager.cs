@@ -62,6 +62,8 @@ namespace MovieCollection.Forms
                 }
 
                 await GetMovieDataAsync();
+                if (_movie == null)
+                    return;
                 LoadDataGridView();
                 PreviewDirectory();
             }
@@ -78,7 +80,8 @@ namespace MovieCollection.Forms
             if (_movie == null)
             {
                 MessageBox.Show(@"فیلم مورد نظر وجود ندارد. ممکن است قبلاً فیلم را حذف کرده باشید.‏");
-                Dispose();
+                Close();
+                return;
             }
 
             Text = @"File Manager: " + _movie.GetDisplayName();

@@ -77,7 +77,7 @@ namespace MovieCollection.Forms
         private async Task SearchOnlineAsync(IEnumerable<RenameFileViewModel> items)
         {
             var source = Essentials.GetTheMovieDatabaseProvider();
-            foreach (var item in items.Where(x => !x.IsRenamed))
+            foreach (var item in items.Where(x => !x.IsRenamed).ToList())
             {
                 try
                 {
@@ -139,7 +139,7 @@ namespace MovieCollection.Forms
                     item.Path = destination;
                     item.IsRenamed = true;
                 }
-                catch (IOException ex)
+                catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is ArgumentException || ex is NotSupportedException)
                 {
                     Log.Error(ex, "Error while renaming '{Path}'.", item.Path);
                     ShowRightAlignedMessageBox(ex.Message, "خطا در تغییر نام فایل", MessageBoxButtons.OK, MessageBoxIcon.Error);

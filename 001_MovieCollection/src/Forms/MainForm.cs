@@ -355,6 +355,7 @@ namespace MovieCollection.Forms
 
         private void SetBackgroundImage()
         {
+            BackgroundImage?.Dispose();
             BackgroundImage = Resources.Background;
         }
 
@@ -363,6 +364,7 @@ namespace MovieCollection.Forms
             // don't use "Image.FromFile()" API; because it locks on file.
             using (var tempImage = new Bitmap(filepath))
             {
+                BackgroundImage?.Dispose();
                 BackgroundImage = new Bitmap(tempImage);
             }
         }

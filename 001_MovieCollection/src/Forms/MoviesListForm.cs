@@ -170,6 +170,7 @@ namespace MovieCollection.Forms
                 using (var image = new Bitmap(path))
                     images.Images.Add(movie.Id.ToString(), new Bitmap(image));
             }
+            listView1.LargeImageList?.Dispose();
             listView1.LargeImageList = images;
         }
 

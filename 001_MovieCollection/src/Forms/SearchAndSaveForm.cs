@@ -95,7 +95,7 @@ namespace MovieCollection.Forms
         public void SetCollection(long collectionId, string collectionName)
         {
             _collectionId = collectionId;
-            lbl_title.Text = $"جستجو و ثبت فیلم برای مجموعه";
+            lbl_title.Text = $"جستجو و ثبت فیلم برای مجموعه {collectionName}";
         }
 
         public void SetSearch(SearchBy searchBy, string query, string year = null)
@@ -544,7 +544,16 @@ namespace MovieCollection.Forms
 
         private async void GetRatings(string imdbid)
         {
-            var omdb = await _cacheService.GetMovieRatingAsync(imdbid);
+            MovieViewModel omdb = null;
+            try
+            {
+                omdb = await _cacheService.GetMovieRatingAsync(imdbid);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(ex, "Error while getting ratings.");
+            }
+
             if (omdb != null)
             {
                 ResetScores();
@@ -836,9 +845,9 @@ namespace MovieCollection.Forms
             }
 
             string filePath = Path.Combine(Path.GetTempPath(), "cover.jpg");
-            pictureBox_cover.Image.Save(filePath);
             try
             {
+                pictureBox_cover.Image.Save(filePath);
                 ProcessProvider.LaunchFile(filePath);
             }
             catch (Exception ex)

@@ -72,6 +72,8 @@ namespace MovieCollection.Forms
             try
             {
                 var subtitles = await _service.GetSubtitlesAsync(item.Value);
+                if (!Equals(list_movies.SelectedItem, item))
+                    return;
                 list_subtitles.DisplayMember = "Key";
                 list_subtitles.DataSource = subtitles.Select(x => new KeyValuePair<string, Subtitle>($"{x.Language} - {x.ReleaseName}", x)).ToList();
                 SetStatus($"{subtitles.Count} زیرنویس", false);

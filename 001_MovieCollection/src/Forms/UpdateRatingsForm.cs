@@ -42,7 +42,7 @@ namespace MovieCollection.Forms
                         updated++;
                     }
                 }
-                catch (HttpRequestException ex)
+                catch (Exception ex)
                 {
                     Log.Error(ex, "Error while getting the ratings of {ImdbId}.", movie.ImdbId);
                 }

@@ -48,7 +48,6 @@ namespace MovieCollection.Services
 
                 var body = mainDocumentPart.Document.AppendChild(new Body());
                 var pageSize = GetA4PageSize(_orientation);
-                body.Append(new SectionProperties(pageSize));
 
                 var table = AddTable(dataSet.Tables[0].Rows.Count + 1, fields.Count + 1, _font, _titleFont);
 
@@ -87,6 +86,7 @@ namespace MovieCollection.Services
                 }
 
                 body.AppendChild(table);
+                body.Append(new SectionProperties(pageSize));
                 wordDocument.Save();
             }
         }
@@ -124,10 +124,9 @@ namespace MovieCollection.Services
             var tableJustification = new TableJustification { Val = TableRowAlignmentValues.Center };
 
 
-            var tableStyleTableProperties = new StyleTableProperties();
-            tableStyleTableProperties.Append(GetTableBorders());
-            tableProperties.Append(tableStyle, tableWidth, tableJustification, tableStyleTableProperties);
+            tableProperties.Append(tableStyle, tableWidth, tableJustification, GetTableBorders());
             table.AppendChild(tableProperties);
+            table.AppendChild(new TableGrid(Enumerable.Range(0, columnCount).Select(x => new GridColumn())));
 
             for (var r = 0; r < rowCount; r++)
             {
@@ -146,7 +145,7 @@ namespace MovieCollection.Services
                         cellProperties = new TableCellProperties(cellWidth, new TableCellMargin(new LeftMargin { Width = "100" }, new RightMargin { Width = "100" }));
                         var headerColor = GetStringColor(DrawingColor.AliceBlue);
 
-                        cellProperties.Append(new Shading { Color = "auto", Fill = headerColor, Val = ShadingPatternValues.Clear });
+                        cellProperties.Shading = new Shading { Color = "auto", Fill = headerColor, Val = ShadingPatternValues.Clear };
                         cellProperties.Append(new TableCellVerticalAlignment { Val = TableVerticalAlignmentValues.Center });
                     }
 
@@ -198,7 +197,7 @@ namespace MovieCollection.Services
         private static void SetRunFont(RunProperties runProperties, DrawingFont font)
         {
             var fontName = font.Name;
-            var fontSize = (font.Size * 2).ToString(); // In Word, the font size is twice the size in points
+            var fontSize = ((int)Math.Round(font.Size * 2)).ToString(); // In Word, the font size is twice the size in points
             var fonts = new RunFonts { Ascii = fontName, HighAnsi = fontName, EastAsia = fontName, ComplexScript = fontName };
             var size = new FontSize { Val = fontSize };
             var sizeComplexScript = new FontSizeComplexScript { Val = fontSize };
@@ -224,8 +223,8 @@ namespace MovieCollection.Services
             tableBorders.Append(leftBorder);
             tableBorders.Append(bottomBorder);
             tableBorders.Append(rightBorder);
-            tableBorders.Append(insideVerticalBorder);
             tableBorders.Append(insideHorizontalBorder);
+            tableBorders.Append(insideVerticalBorder);
 
             return tableBorders;
         }

@@ -59,7 +59,7 @@ namespace MovieCollection.MovieLibrary
             var result = await _service.SearchSeasonAsync(imdbId, season).ConfigureAwait(false);
 
             return result.IsSuccess
-                ? new SeasonViewModel(season) { Title = result.Title, Episodes = GetViewModel(result.Episodes, season).ToList(), Source = Source.OpenMovieDatabase, SourceObject = result }
+                ? new SeasonViewModel(season) { Title = result.Title, Episodes = GetViewModel(result.Episodes, season)?.ToList() ?? new List<EpisodeViewModel>(), Source = Source.OpenMovieDatabase, SourceObject = result }
                 : throw new Exception(result.Error);
         }
         public Task<string> GetSourceIdByImdbIdAsync(string imdbid)

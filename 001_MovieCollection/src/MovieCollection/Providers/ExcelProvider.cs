@@ -393,6 +393,7 @@ namespace MovieCollection.Providers
                 BorderId = 0U,
                 FormatId = 0U,
                 ApplyFont = true,
+                ApplyAlignment = true,
                 Alignment = new Alignment()
                 {
                     Horizontal = HorizontalAlignmentValues.Center

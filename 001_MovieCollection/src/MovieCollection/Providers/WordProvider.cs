@@ -36,8 +36,6 @@ namespace MovieCollection.Providers
 
                 PageSize pageSize = GetA4PageSize(options.Orientation);
 
-                body.Append(new SectionProperties(pageSize));
-
                 Table table = AddTable(items.Count + 1, options.Fields.Count + 1, options.Font, options.TitleFont);
 
                 SetTableCellValue(table, 0, 0, "#", ExportAlignment.Center);
@@ -76,6 +74,7 @@ namespace MovieCollection.Providers
                 }
 
                 body.AppendChild(table);
+                body.Append(new SectionProperties(pageSize));
 
                 wordprocessingDocument.Save();
             }
@@ -116,12 +115,10 @@ namespace MovieCollection.Providers
             var tableWidth = new TableWidth { Width = "5000", Type = TableWidthUnitValues.Pct };
             var tableJustification = new TableJustification() { Val = TableRowAlignmentValues.Center };
 
-            var styleTableProperties = new StyleTableProperties();
-            styleTableProperties.Append(GetTableBorders());
-
-            tableProperties.Append(tableStyle, tableWidth, tableJustification, styleTableProperties);
+            tableProperties.Append(tableStyle, tableWidth, tableJustification, GetTableBorders());
 
             table.AppendChild(tableProperties);
+            table.AppendChild(new TableGrid(Enumerable.Range(0, columnCount).Select(x => new GridColumn())));
 
             for (int i = 0; i < rowCount; i++)
             {
@@ -142,7 +139,7 @@ namespace MovieCollection.Providers
                     if (i == 0)
                     {
                         var stringColor = GetStringColor(Color.AliceBlue);
-                        tableCellProperties.Append(new Shading { Color = "auto", Fill = stringColor, Val = ShadingPatternValues.Clear });
+                        tableCellProperties.Shading = new Shading { Color = "auto", Fill = stringColor, Val = ShadingPatternValues.Clear };
                         tableCellProperties.Append(new TableCellVerticalAlignment { Val = TableVerticalAlignmentValues.Center });
                     }
 
@@ -188,7 +185,7 @@ namespace MovieCollection.Providers
         private static void SetRunFont(RunProperties runProperties, Font font)
         {
             string fontName = font.Name;
-            string fontSize = (font.Size * 2).ToString();
+            string fontSize = ((int)Math.Round(font.Size * 2)).ToString();
 
             var runFonts = new RunFonts
             {
@@ -213,7 +210,7 @@ namespace MovieCollection.Providers
 
             if (font.Underline)
             {
-                runProperties.Underline = new Underline();
+                runProperties.Underline = new Underline { Val = UnderlineValues.Single };
             }
 
             if (font.Strikeout)
@@ -221,7 +218,7 @@ namespace MovieCollection.Providers
                 runProperties.Strike = new Strike();
             }
 
-            runProperties.Append(runFonts);
+            runProperties.RunFonts = runFonts;
         }
 
         private static TableBorders GetTableBorders()
@@ -286,8 +283,8 @@ namespace MovieCollection.Providers
             tableBorders.Append(LeftBorder);
             tableBorders.Append(BottomBorder);
             tableBorders.Append(RightBorder);
-            tableBorders.Append(InsideVerticalBorder);
             tableBorders.Append(InsideHorizontalBorder);
+            tableBorders.Append(InsideVerticalBorder);
 
             return tableBorders;
         }

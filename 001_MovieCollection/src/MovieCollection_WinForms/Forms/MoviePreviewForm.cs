@@ -128,8 +128,8 @@ public partial class MoviePreviewForm : BaseForm
             toolTip1.SetToolTip(lbl_rottentomatoes, "Rotten Tomatoes");
         }
 
-        btn_sep.Visible = (lbl_imdbscore.Visible || lbl_metascore.Visible || lbl_imdbvoters.Visible ||
-                           lbl_rottentomatoes.Visible);
+        btn_sep.Visible = (movie.ImdbRating != null || movie.MetaScore != null || votes != 0 ||
+                           movie.RottenScore != null);
     }
 
     #endregion
@@ -141,7 +141,7 @@ public partial class MoviePreviewForm : BaseForm
         PreviewPrimaryCreator("Writer", string.Join(", ", movie.Writers));
 
         var directorText = string.Join(", ", movie.Directors);
-        if (!lbl_creator1.Visible)
+        if (string.IsNullOrEmpty(lbl_creator1.Text))
             PreviewPrimaryCreator("Director", directorText);
         else PreviewSecondaryCreator("Director", directorText);
     }

@@ -554,7 +554,7 @@ namespace MovieCollection.MovieLibrary
                 ReleaseDate = movie.ReleaseDate,
                 Year = GetYearFromDate(movie.ReleaseDate),
                 Language = GetlanguageName(movie.OriginalLanguage),
-                PosterUrl = _service.GetPosterImageUrl(movie.PosterPath, PosterSize.W500),
+                PosterUrl = _service.GetPosterImageUrl(movie.PosterPath, PosterSize),
                 SourceId = movie.Id.ToString(CultureInfo.InvariantCulture),
             };
         }
@@ -569,7 +569,7 @@ namespace MovieCollection.MovieLibrary
                 ReleaseDate = tvshow.FirstAirDate,
                 Year = GetYearFromDate(tvshow.FirstAirDate),
                 Language = GetlanguageName(tvshow.OriginalLanguage),
-                PosterUrl = _service.GetPosterImageUrl(tvshow.PosterPath, PosterSize.W500),
+                PosterUrl = _service.GetPosterImageUrl(tvshow.PosterPath, PosterSize),
                 SourceId = tvshow.Id.ToString(CultureInfo.InvariantCulture),
             };
             var firstCountry = tvshow.OriginCountry?.FirstOrDefault();

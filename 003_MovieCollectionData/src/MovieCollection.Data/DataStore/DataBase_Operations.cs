@@ -15,7 +15,7 @@ namespace MovieCollection.Data
                 InitialCatalog = "master",
                 IntegratedSecurity = true
             };
-            var query = $"CREATE DATABASE [MovieDB] ON (NAME = N'MovieDB', FILENAME = N'{databaseFile}') LOG ON (NAME = N'MovieDB_log', FILENAME = N'{logFile}')";
+            var query = $"CREATE DATABASE [MovieDB] ON (NAME = N'MovieDB', FILENAME = N'{databaseFile.Replace("'", "''")}') LOG ON (NAME = N'MovieDB_log', FILENAME = N'{logFile.Replace("'", "''")}')";
 
             Directory.CreateDirectory(Path.GetDirectoryName(databaseFile));
             using (var connection = new SqlConnection(master.ToString()))

@@ -42,7 +42,7 @@ namespace MovieCollection.Data
         private static RegistryView GetRegistryView()
         {
             return System.Environment.Is64BitOperatingSystem
-                ? RegistryView.Default
+                ? RegistryView.Registry64
                 : RegistryView.Registry32; //32 bit registry
         }
 

@@ -65,6 +65,7 @@ public partial class FileManagerEditFileForm : BaseForm
     {
         var files = (string[])e.Data!.GetData(DataFormats.FileDrop)!;
         txt_filepath.Text = files[0];
+        chk_subtitle.Checked = SubtitleProvider.IsFileHaveSubtitle(files[0]);
         var movieFile = _detector.GetInfo(files[0]);
         if (_isSeries)
         {
@@ -111,7 +112,7 @@ public partial class FileManagerEditFileForm : BaseForm
     private void Form_KeyDown(object sender, KeyEventArgs e)
     {
         if (e.KeyCode == Keys.Escape) Close();
-        else if (e.KeyCode == Keys.F5) GetEpisodeTitle();
+        else if (e.KeyCode == Keys.F5 && _isSeries) GetEpisodeTitle();
     }
 
     private void SaveButton_Click(object sender, EventArgs e)

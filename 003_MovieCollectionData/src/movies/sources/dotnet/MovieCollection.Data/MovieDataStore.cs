@@ -131,7 +131,7 @@ namespace MovieCollection.Data
             cmd.Parameters.AddWithValue("m_duration", movie.Duration.TruncateOrEmpty(15));
             cmd.Parameters.AddWithValue("m_country", movie.Country.TruncateOrEmpty(100));
             cmd.Parameters.AddWithValue("m_language", movie.Language.TruncateOrEmpty(100));
-            cmd.Parameters.AddWithValue("m_imdbID", movie.ImdbId);
+            cmd.Parameters.AddWithValue("m_imdbID", movie.ImdbId ?? (object)System.DBNull.Value);
             cmd.Parameters.AddWithValue("m_myscore", movie.UserScore);
             cmd.Parameters.AddWithValue("m_watched", movie.IsWatched);
             cmd.Parameters.AddWithValue("m_date", movie.Date);
