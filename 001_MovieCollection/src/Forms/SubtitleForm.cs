@@ -52,10 +52,11 @@ namespace MovieCollection.Forms
             {
                 SetStatus("در حال جستجو...", false);
                 var movies = await _service.SearchMovieAsync(txt_search.Text.Trim());
-                list_movies.DisplayMember = "Key";
-                list_movies.DataSource = movies.Select(x => new KeyValuePair<string, Movie>(x.GetDisplayTitle(), x)).ToList();
                 list_subtitles.DataSource = null;
                 SetStatus(movies.Count == 0 ? "زیرنویسی برای این جستجو یافت نشد.‏" : "یک فیلم را انتخاب کنید.‏", movies.Count == 0);
+                // Binding selects the first film and starts loading its subtitles, which must not be cleared after.
+                list_movies.DisplayMember = "Key";
+                list_movies.DataSource = movies.Select(x => new KeyValuePair<string, Movie>(x.GetDisplayTitle(), x)).ToList();
             }
             catch (HttpRequestException ex)
             {
