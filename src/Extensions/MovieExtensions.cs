@@ -61,7 +61,7 @@ namespace MovieCollection
 				IsSeries = movie.IsSeries,
 			};
 			if (movie.Date != null)
-				newMovie.ChangedAt = ((DateTimeOffset)movie.Date.Value.ToUniversalTime());
+				newMovie.ChangedAt = movie.Date.Value.ToUniversalTime();
 			else
 				newMovie.ChangedAt = DateTimeOffset.UtcNow;
 			if (movie.Source != null && movie.SourceId != null)

@@ -52,7 +52,7 @@ namespace MovieCollection
 		/// <param name="movie">The <see cref="RenameFileViewModel"/> with the title and year information.</param>
 		/// <returns>The title by itself if <see cref="RenameFileViewModel.IsSeries"/> is <em>true</em> otherwise appends the year to the title inside
 		/// parentheses ("Movie Title (2015)")</returns>
-		public static string GetDisplayTitle(this Models.ViewModels.RenameFileViewModel movie)
+		public static string GetDisplayTitle(this RenameFileViewModel movie)
 		{
 			return GetDisplayTitle(movie.Title, movie.Year, movie.IsSeries);
 		}

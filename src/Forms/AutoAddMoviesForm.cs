@@ -910,7 +910,7 @@ namespace MovieCollection.Forms
 
                 #endregion
 
-                #region Check Existance
+                #region Check Existence
 
                 var isNewMovie = false;
                 var movieId = await MovieDataStore.GetMovieIdByImdbIdAsync(model.ImdbId);
@@ -1273,8 +1273,8 @@ namespace MovieCollection.Forms
 
             item.Checked = false;
             model.SetStatus(AutoAddStatus.Exists, "این فیلم به صورت دستی جستجو و ثبت گردید.");
-            item.SubItems[5].Text = GetModelStatusText(model.Status);
-            item.SubItems[5].ForeColor = GetModelStatusColor(model.Status);
+            item.SubItems[columnStatus.Index].Text = GetModelStatusText(model.Status);
+            item.SubItems[columnStatus.Index].ForeColor = GetModelStatusColor(model.Status);
 
             RefreshFilterComboBoxCounts();
         }
@@ -1289,17 +1289,17 @@ namespace MovieCollection.Forms
             {
                 statusStrip1.Invoke(new MethodInvoker(() =>
                 {
-                    IncreseProgressBarValue();
+                    IncreaseProgressBarValue();
                     return;
                 }));
             }
             else
             {
-                IncreseProgressBarValue();
+                IncreaseProgressBarValue();
             }
         }
 
-        private void IncreseProgressBarValue()
+        private void IncreaseProgressBarValue()
         {
             if (progressBar1.Maximum > progressBar1.Value)
                 progressBar1.Value++;
@@ -1545,8 +1545,8 @@ namespace MovieCollection.Forms
                     {
                         item.Checked = false;
                         model.SetStatus(AutoAddStatus.Exists, "این فایل به صورت دستی به فیلم اضافه شد." + CharConstants.RLM);
-                        item.SubItems[5].Text = GetModelStatusText(model.Status);
-                        item.SubItems[5].ForeColor = GetModelStatusColor(model.Status);
+                        item.SubItems[columnStatus.Index].Text = GetModelStatusText(model.Status);
+                        item.SubItems[columnStatus.Index].ForeColor = GetModelStatusColor(model.Status);
                     }
                 }
             }

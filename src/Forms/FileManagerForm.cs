@@ -25,7 +25,7 @@ namespace MovieCollection.Forms
         private string _directory;
         private long? _directorySize;
         private bool _directoryExists;
-        private bool _isLoadingComplated;
+        private bool _isLoadingCompleted;
         private readonly MovieDetector _detector;
 
         public FileManagerForm(long movieId, bool showJumpCheckBox = false)
@@ -121,7 +121,7 @@ namespace MovieCollection.Forms
             chk_doubleLanguage.Checked = _movie.IsDoubleLanguage;
             chk_doubleLanguage.CheckedChanged += DoubleLanguageCheckBox_CheckedChanged;
 
-            _isLoadingComplated = true;
+            _isLoadingCompleted = true;
         }
 
         private void PreviewQuality()
@@ -465,7 +465,7 @@ namespace MovieCollection.Forms
 
         private void Form_Activated(object sender, EventArgs e)
         {
-            if (!_isLoadingComplated)
+            if (!_isLoadingCompleted)
                 return;
 
             PreviewDirectory();

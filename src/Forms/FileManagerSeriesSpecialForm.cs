@@ -92,7 +92,7 @@ namespace MovieCollection.Forms
         {
             foreach (TreeNode seasonTreeNode in treeView1.Nodes)
             {
-                PrintRecursive(seasonTreeNode);
+                CreateChildDirectories(seasonTreeNode);
                 try
                 {
                     var seasonFolderPath = _basePath + Path.DirectorySeparatorChar + seasonTreeNode.Text;
@@ -112,11 +112,11 @@ namespace MovieCollection.Forms
             Close();
         }
 
-        private void PrintRecursive(TreeNode treeNode)
+        private void CreateChildDirectories(TreeNode treeNode)
         {
             foreach (TreeNode childTreeNode in treeNode.Nodes)
             {
-                PrintRecursive(childTreeNode);
+                CreateChildDirectories(childTreeNode);
                 try
                 {
                     var childFolderPath = _basePath + Path.DirectorySeparatorChar + treeNode.Text + Path.DirectorySeparatorChar + childTreeNode.Text;

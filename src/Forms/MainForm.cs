@@ -162,7 +162,7 @@ namespace MovieCollection.Forms
             btn_seriesoverview.Visible = isVisible;
         }
 
-        private async void Form1_Load(object sender, EventArgs e)
+        private async void Form_Load(object sender, EventArgs e)
         { 
             this.Hide();
             if (!DatabaseProvider.DatabaseFileExist())
@@ -195,7 +195,7 @@ namespace MovieCollection.Forms
                 var result = MessageBox.Show(message.ToString(), "در هنگام دسترسی به دیتابیس خطایی رخ داده است.‏", MessageBoxButtons.YesNo, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 if (result == DialogResult.Yes)
                 {
-                    Process.Start(Application.ExecutablePath, "-backup");
+                    Process.Start(Application.ExecutablePath, Arguments.Backup);
                 }
                 Environment.Exit(-1);
                 return;
@@ -214,7 +214,7 @@ namespace MovieCollection.Forms
                 using (var form = new UpgradeForm(migrator))
                 {
                     form.ShowDialog();
-                    if (form.FormCloseStatus != 0)
+                    if (form.FormCloseStatus != FormCloseStatus.OK)
                     {
                         Environment.Exit(0);
                     }

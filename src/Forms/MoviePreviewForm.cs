@@ -88,10 +88,10 @@ public partial class MoviePreviewForm : BaseForm
 
     private void PreviewCast(IEnumerable<ActorViewModel> items)
     {
-        var array = items.Take(10).Select(x => x.GetListViewItem()).ToArray();
+        var castItems = items.Take(10).Select(x => x.GetListViewItem()).ToArray();
 
         imageListView1.Items.Clear();
-        imageListView1.Items.AddRange(array, new Manina.Windows.Forms.ImageListViewItemAdaptors.URIAdaptor());
+        imageListView1.Items.AddRange(castItems, new Manina.Windows.Forms.ImageListViewItemAdaptors.URIAdaptor());
     }
 
     #endregion

@@ -75,7 +75,7 @@ namespace MovieCollection.Forms
         /// <summary>
         /// Checks inputs to ensure they are valid.
         /// </summary>
-        private bool IsInputsAreValid()
+        private bool AreInputsValid()
         {
             var errors = new List<string>();
             
@@ -104,9 +104,9 @@ namespace MovieCollection.Forms
             return false;
         }
 
-        private void SaveButtonClick_Click(object sender, EventArgs e)
+        private void SaveButton_Click(object sender, EventArgs e)
         {
-            if (!IsInputsAreValid())
+            if (!AreInputsValid())
             {
                 return;
             }
@@ -361,7 +361,7 @@ namespace MovieCollection.Forms
             this.btn_save.TabIndex = 63;
             this.toolTip1.SetToolTip(this.btn_save, "ثبت تغییرات");
             this.btn_save.UseVisualStyleBackColor = true;
-            this.btn_save.Click += new EventHandler(this.SaveButtonClick_Click);
+            this.btn_save.Click += new EventHandler(this.SaveButton_Click);
             // 
             // btn_delete
             // 

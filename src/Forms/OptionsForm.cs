@@ -18,7 +18,7 @@ namespace MovieCollection.Forms;
 public class OptionsForm : BaseForm
 {
     private bool _changed;
-    private bool IsCheckingAll;
+    private bool _isCheckingAll;
 
     private IContainer components;
     private DataGridView dataGridView1;
@@ -125,7 +125,7 @@ public class OptionsForm : BaseForm
         LoadFoldersDataGrid();
         LoadSettings();
         SetEvents();
-        DoSomethingWithButtons();
+        SetRestoreOnPlaybackEnabled();
         PreviewAutoShutdownValue();
     }
 
@@ -269,7 +269,7 @@ public class OptionsForm : BaseForm
 
     private void BrowseButton_Click(object sender, EventArgs e)
     {
-        FolderBrowserDialog? browserDialog = null;
+        FolderBrowserDialog browserDialog = null;
 
         try
         {
@@ -307,7 +307,7 @@ public class OptionsForm : BaseForm
         }
 
         var model = dataGridView1.Rows[e.RowIndex].DataBoundItem as MovieFolderViewModel;
-        if (e.ColumnIndex == 0)
+        if (e.ColumnIndex == btn_select.Index)
         {
             using (var form = new OptionsEditFolderForm(model.Id, model.Description, model.Path))
             {
@@ -368,15 +368,15 @@ public class OptionsForm : BaseForm
 
     private void OpenLogDirectoryButton_Click(object sender, EventArgs e)
     {
-        var strDebugDirectory = Path.GetDirectoryName(Program.LogFileName);
-        if (!Directory.Exists(strDebugDirectory))
+        var logDirectory = Path.GetDirectoryName(Program.LogFileName);
+        if (!Directory.Exists(logDirectory))
         {
             MessageBox.Show("تاکنون هیچ گزارشی ایجاد نشده است.‏", "گزارشی موجود نیست", MessageBoxButtons.OK,
                 MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
             return;
         }
 
-        ProcessProvider.LaunchDirectory(strDebugDirectory);
+        ProcessProvider.LaunchDirectory(logDirectory);
         Application.Exit();
     }
 
@@ -402,17 +402,17 @@ public class OptionsForm : BaseForm
     {
         _changed = true;
         btn_save.Enabled = true;
-        DoSomethingWithButtons();
+        SetRestoreOnPlaybackEnabled();
     }
 
-    private void DoSomethingWithButtons()
+    private void SetRestoreOnPlaybackEnabled()
     {
         chk_restoreAfterMoviePlayback.Enabled = chk_MinimizeAfterOpenMovie.Checked;
     }
 
     private void BackupButton_Click(object sender, EventArgs e)
     {
-        Process.Start(Application.ExecutablePath, "-backup");
+        Process.Start(Application.ExecutablePath, Arguments.Backup);
         Application.Exit();
     }
     
@@ -453,7 +453,7 @@ public class OptionsForm : BaseForm
 
     private void DataGridView_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
     {
-        if (e.ColumnIndex == 3 && e.RowIndex >= 0)
+        if (e.ColumnIndex == ColumnPath.Index && e.RowIndex >= 0)
             e.PaintRtl(dataGridView1.Rows[e.RowIndex].Selected);
     }
 
@@ -501,15 +501,15 @@ public class OptionsForm : BaseForm
         }
 
         chk_deleteAll.Checked = false;
-        SetAllDeleteCheckBoxs(false);
+        SetAllDeleteCheckBoxes(false);
         MessageBox.Show("حذف اطلاعات با موفقیت انجام شد.‏", "حذف اطلاعات", MessageBoxButtons.OK,
             MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
             
     }
 
-    private void SetAllDeleteCheckBoxs(bool value)
+    private void SetAllDeleteCheckBoxes(bool value)
     {
-        IsCheckingAll = true;
+        _isCheckingAll = true;
         chk_deleteActors.Checked = value;
         chk_deleteDirectors.Checked = value;
         chk_deleteGenres.Checked = value;
@@ -519,17 +519,17 @@ public class OptionsForm : BaseForm
         chk_deleteDownloads.Checked = value;
         CheckDeleteFilesEnabled();
         SetDeleteDataButtonValue();
-        IsCheckingAll = false;
+        _isCheckingAll = false;
     }
 
     private void DeleteAllCheckBox_Click(object sender, EventArgs e)
     {
-        SetAllDeleteCheckBoxs(chk_deleteAll.Checked);
+        SetAllDeleteCheckBoxes(chk_deleteAll.Checked);
     }
 
     private void DeleteMoviesCheckBox_CheckedChanged(object sender, EventArgs e)
     {
-        if (IsCheckingAll) return;
+        if (_isCheckingAll) return;
         CheckDeleteFilesEnabled();
         SetDeleteDataButtonValue();
         SetDeleteAllCheckBoxChecked();
@@ -537,7 +537,7 @@ public class OptionsForm : BaseForm
 
     private void DeleteItem_CheckedChanged(object sender, EventArgs e)
     {
-        if (IsCheckingAll) return;
+        if (_isCheckingAll) return;
         SetDeleteDataButtonValue();
         SetDeleteAllCheckBoxChecked();
     }
@@ -551,7 +551,7 @@ public class OptionsForm : BaseForm
         }
         else
         {
-            if (chk_deleteFiles.Tag != null && !IsCheckingAll)
+            if (chk_deleteFiles.Tag != null && !_isCheckingAll)
             {
                 chk_deleteFiles.Checked = (bool) chk_deleteFiles.Tag;
                 chk_deleteFiles.Tag = null;

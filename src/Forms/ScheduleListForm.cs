@@ -24,7 +24,7 @@ public class ScheduleListForm : BaseForm
 
 	private DateTime _selectedDate = DateTime.Now;
 
-	private System.ComponentModel.IContainer? components = null;
+	private IContainer components = null;
 
 	private Panel panel_title;
 
@@ -86,8 +86,7 @@ public class ScheduleListForm : BaseForm
 
 	public ScheduleListForm(bool isSilent = false)
 	{
-		TVMazeProvider provider = new TVMazeProvider(Essentials.GetTVMazeService());
-		_provider = provider;
+		_provider = new TVMazeProvider(Essentials.GetTVMazeService());
 		if (isSilent)
 		{
 			Task.Run(() => ShowScheduleNotificationAsync()).Wait();
@@ -100,8 +99,8 @@ public class ScheduleListForm : BaseForm
 
 	private async void Form_Load(object sender, EventArgs e)
 	{
-		panel_title.BackColor = base.AccentColor;
-		dataGridView1.DefaultCellStyle.SelectionBackColor = base.AccentColor;
+		panel_title.BackColor = AccentColor;
+		dataGridView1.DefaultCellStyle.SelectionBackColor = AccentColor;
 		await GetScheduleAsync(_selectedDate);
 	}
 
@@ -116,9 +115,9 @@ public class ScheduleListForm : BaseForm
 			PreviewData();
 			SetStatus("در این بخش شما می‌توانید جدول پخش سریال ها را مشاهده کنید.", isError: false);
 		}
-		catch (HttpRequestException exception4)
+		catch (HttpRequestException exception)
 		{
-			Log.Error(exception4, "Error while getting schedule data.");
+			Log.Error(exception, "Error while getting schedule data.");
 			SetStatus("در هنگام دریافت اطلاعات خطایی رخ داده است، لطفاً اتصال اینترنتی خود را بررسی کنید.", isError: true);
 		}
 		catch (Exception ex)
@@ -133,7 +132,7 @@ public class ScheduleListForm : BaseForm
 		try
 		{
 			List<MovieCollection.Data.Models.Movie> movies = MovieDataStore.GetScheduleMovies();
-			foreach (ScheduleViewModel episode in (await _provider.GetScheduleAsync(DateTime.Now)).Where((ScheduleViewModel x) => movies.Any((MovieCollection.Data.Models.Movie m) => m.ImdbId == x.ShowImdbId)))
+			foreach (ScheduleViewModel episode in (await _provider.GetScheduleAsync(DateTime.Now)).Where(x => movies.Any(m => m.ImdbId == x.ShowImdbId)))
 			{
 				StringBuilder stringBuilder = new StringBuilder();
 				stringBuilder.AppendLine(episode.ShowName);
@@ -151,15 +150,15 @@ public class ScheduleListForm : BaseForm
 		}
 	}
 
-	private void PreviewData(string? keyword = null)
+	private void PreviewData(string keyword = null)
 	{
-		string[] exclude = new string[4] { "News", "Sports", "Talk Show", "Game Show" };
+		string[] exclude = { "News", "Sports", "Talk Show", "Game Show" };
 		IEnumerable<ScheduleViewModel> source = from s in _items
 			where !exclude.Contains(s.ShowType)
 			select s;
 		if (!string.IsNullOrWhiteSpace(keyword))
 		{
-			source = source.Where((ScheduleViewModel s) => s.Name.Contains(keyword, StringComparison.OrdinalIgnoreCase) || s.ShowName.Contains(keyword, StringComparison.OrdinalIgnoreCase));
+			source = source.Where(s => s.Name.Contains(keyword, StringComparison.OrdinalIgnoreCase) || s.ShowName.Contains(keyword, StringComparison.OrdinalIgnoreCase));
 		}
 		dataGridView1.SuspendLayout();
 		dataGridView1.AutoGenerateColumns = false;
@@ -178,7 +177,7 @@ public class ScheduleListForm : BaseForm
 	{
 		if (e.RowIndex != -1 && e.ColumnIndex == 0)
 		{
-			string? text = dataGridView1.Rows[e.RowIndex].Cells[ColumnShowImdbId.Name].Value?.ToString();
+			string text = dataGridView1.Rows[e.RowIndex].Cells[ColumnShowImdbId.Name].Value?.ToString();
 			using SearchAndSaveForm searchAndSaveForm = new SearchAndSaveForm();
 			if (string.IsNullOrWhiteSpace(text))
 			{
@@ -237,7 +236,7 @@ public class ScheduleListForm : BaseForm
 	private void SetStatus(string text, bool isError = false)
 	{
 		lbl_status.Text = text;
-		lbl_status.ForeColor = (isError ? Color.Crimson : SystemColors.ControlText);
+		lbl_status.ForeColor = isError ? Color.Crimson : SystemColors.ControlText;
 	}
 
 	protected override void Dispose(bool disposing)

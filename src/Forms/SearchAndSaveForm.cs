@@ -88,7 +88,7 @@ namespace MovieCollection.Forms
             SetImdbButtonVisibility(false);
             SetFileManagerVisibility(false);
             SetSeriesCounterVisibility(false);
-            SetAltenativeStatusVisibility(false);
+            SetAlternativeStatusVisibility(false);
             CheckBaseFoldersStatus();
         }
 
@@ -225,7 +225,7 @@ namespace MovieCollection.Forms
             SetPhotoAlbumVisibility(false);
             SetImdbButtonVisibility(false);
             SetFileManagerVisibility(false);
-            SetAltenativeStatusVisibility(false);
+            SetAlternativeStatusVisibility(false);
         }
 
         private void ResetScores()
@@ -542,12 +542,12 @@ namespace MovieCollection.Forms
             }
         }
 
-        private async void GetRatings(string imdbid)
+        private async void GetRatings(string imdbId)
         {
             MovieViewModel omdb = null;
             try
             {
-                omdb = await _cacheService.GetMovieRatingAsync(imdbid);
+                omdb = await _cacheService.GetMovieRatingAsync(imdbId);
             }
             catch (Exception ex)
             {
@@ -558,7 +558,7 @@ namespace MovieCollection.Forms
             {
                 ResetScores();
 
-                if (_model?.ImdbId == imdbid)
+                if (_model?.ImdbId == imdbId)
                     _model.SetRatings(omdb);
 
                 if (omdb.ImdbRating.HasValue)
@@ -720,7 +720,7 @@ namespace MovieCollection.Forms
             var collectionName = model.GetCollectionNameOrDefault();
             if (!string.IsNullOrWhiteSpace(collectionName) && _collectionId == null)
             {
-                SetAltenativeStatus($@"عضو مجموعه: {collectionName}");
+                SetAlternativeStatus($@"عضو مجموعه: {collectionName}");
                 if (Program.UserSettings.Current.Search.AllowAutoAddCollection && !Program.UserSettings.Current.Search.IsAutoAddCollectionPromoted)
                 {
                     var stringBuilder = new StringBuilder();
@@ -737,7 +737,7 @@ namespace MovieCollection.Forms
             }
             else
             {
-                SetAltenativeStatusVisibility(false);
+                SetAlternativeStatusVisibility(false);
             }
         }
 
@@ -757,16 +757,16 @@ namespace MovieCollection.Forms
             lbl_status.ForeColor = isError ? Color.Crimson : SystemColors.ControlText;
         }
 
-        private void SetAltenativeStatusVisibility(bool value)
+        private void SetAlternativeStatusVisibility(bool value)
         {
             lbl_sep2.Visible = value;
             lbl_status2.Visible = value;
         }
 
-        private void SetAltenativeStatus(string text, bool isError = false)
+        private void SetAlternativeStatus(string text, bool isError = false)
         {
             lbl_status2.Text = text;
-            SetAltenativeStatusVisibility(true);
+            SetAlternativeStatusVisibility(true);
             lbl_status2.ForeColor = isError ? Color.Crimson : SystemColors.ControlText;
         }
 
@@ -1107,8 +1107,8 @@ namespace MovieCollection.Forms
                 }
                 else if (!string.IsNullOrWhiteSpace(collectionName) && Program.UserSettings.Current.Search.AllowAutoAddCollection)
                 {
-                    long mid = await CollectionDataStore.GetOrAddNewCollectionAsync(collectionName);
-                    await MovieDataStore.AddMovieToCollectionAsync(movieId, mid);
+                    long collectionId = await CollectionDataStore.GetOrAddNewCollectionAsync(collectionName);
+                    await MovieDataStore.AddMovieToCollectionAsync(movieId, collectionId);
                 }
             }
             catch (Exception ex)
@@ -1204,12 +1204,12 @@ namespace MovieCollection.Forms
         private void SearchTypeComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             var searchBy = (SearchBy)cmb_searchtype.SelectedValue;
-            var simpleSearch = new[] { SearchBy.MovieName, SearchBy.SeriesName, SearchBy.AnimeName };
-            bool complexSearch = simpleSearch.Contains(searchBy);
+            var nameSearches = new[] { SearchBy.MovieName, SearchBy.SeriesName, SearchBy.AnimeName };
+            bool isNameSearch = nameSearches.Contains(searchBy);
 
-            btn_searchadvanced.Enabled = complexSearch;
-            btn_google.Enabled = complexSearch;
-            txt_searchyear.Enabled = complexSearch && searchBy != SearchBy.AnimeName;
+            btn_searchadvanced.Enabled = isNameSearch;
+            btn_google.Enabled = isNameSearch;
+            txt_searchyear.Enabled = isNameSearch && searchBy != SearchBy.AnimeName;
         }
 
         private void Form_DragEnter(object sender, DragEventArgs e)

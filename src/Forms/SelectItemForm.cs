@@ -72,27 +72,27 @@ public partial class SelectItemForm : BaseForm
 
     private void LoadDataGridView(string? searchName = null)
     {
-        string id, name, tabelName, movieTableName;
+        string id, name, tableName, movieTableName;
 
         if (_type == ListEditorSource.Actors)
         {
             id = "a_id";
             name = "a_name";
-            tabelName = "tbl_actors";
+            tableName = "tbl_actors";
             movieTableName = "tbl_movie_actors";
         }
         else if (_type == ListEditorSource.Directors)
         {
             id = "d_id";
             name = "d_name";
-            tabelName = "tbl_directors";
+            tableName = "tbl_directors";
             movieTableName = "tbl_movie_directors";
         }
         else if (_type == ListEditorSource.Genres)
         {
             id = "g_id";
             name = "g_name";
-            tabelName = "tbl_genres";
+            tableName = "tbl_genres";
             movieTableName = "tbl_movie_genres";
         }
         else
@@ -117,7 +117,7 @@ public partial class SelectItemForm : BaseForm
         builder.OrderBy(name);
 
         var template = builder.AddTemplate(
-            "SELECT " + id + " Id, " + name + " Name FROM " + tabelName + " /**where**/ " +
+            "SELECT " + id + " Id, " + name + " Name FROM " + tableName + " /**where**/ " +
             "/**orderby**/");
 
         try

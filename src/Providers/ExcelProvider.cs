@@ -63,11 +63,11 @@ namespace MovieCollection.Providers
                 int lastRow = items.Count + 1;
                 string lastColumnName = GetColumnName(lastColumn);
                 string reference = string.Format("A1:{0}{1}", lastColumnName, lastRow);
-                SheetDimension sd = new SheetDimension()
+                SheetDimension sheetDimension = new SheetDimension()
                 {
                     Reference = reference
                 };
-                SheetViews sh = new SheetViews(
+                SheetViews sheetViews = new SheetViews(
                     new SheetView()
                     {
                         TabSelected = true,
@@ -88,8 +88,8 @@ namespace MovieCollection.Providers
                 }
 
                 Worksheet worksheet = worksheetPart.Worksheet;
-                worksheet.Append(sd);
-                worksheet.Append(sh);
+                worksheet.Append(sheetDimension);
+                worksheet.Append(sheetViews);
                 worksheet.Append(columns);
 
                 // Add data.
@@ -526,37 +526,37 @@ namespace MovieCollection.Providers
 
         private static Font GetFont(System.Drawing.Font font)
         {
-            Font defaultFont = new Font();
+            Font excelFont = new Font();
             Color color1 = new Color()
             {
                 Theme = 1
             };
-            defaultFont.Color = color1;
-            defaultFont.FontSize = new FontSize() { Val = font.Size };
-            defaultFont.FontName = new FontName() { Val = font.Name };
-            defaultFont.FontFamilyNumbering = new FontFamilyNumbering() { Val = 2 };
+            excelFont.Color = color1;
+            excelFont.FontSize = new FontSize() { Val = font.Size };
+            excelFont.FontName = new FontName() { Val = font.Name };
+            excelFont.FontFamilyNumbering = new FontFamilyNumbering() { Val = 2 };
 
             if (font.Bold)
             {
-                defaultFont.Bold = new Bold();
+                excelFont.Bold = new Bold();
             }
 
             if (font.Italic)
             {
-                defaultFont.Italic = new Italic();
+                excelFont.Italic = new Italic();
             }
 
             if (font.Underline)
             {
-                defaultFont.Underline = new Underline();
+                excelFont.Underline = new Underline();
             }
 
             if (font.Strikeout)
             {
-                defaultFont.Strike = new Strike();
+                excelFont.Strike = new Strike();
             }
 
-            return defaultFont;
+            return excelFont;
         }
 
         private static string GetColumnName(int number)

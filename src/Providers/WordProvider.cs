@@ -59,9 +59,8 @@ namespace MovieCollection.Providers
                         string value;
                         object valueObject = ExportProvider.GetPropertyValueObject(item, exportField.ColumnName);
 
-                        if (valueObject is bool)
+                        if (valueObject is bool valueBoolean)
                         {
-                            bool valueBoolean = (bool)valueObject;
                             value = ExportProvider.GetDisplayBoolean(exportField, valueBoolean);
                         }
                         else
@@ -225,7 +224,7 @@ namespace MovieCollection.Providers
         {
             var tableBorders = new TableBorders();
 
-            var TopBorder = new TopBorder
+            var topBorder = new TopBorder
             {
                 Color = "000000",
                 Size = 4U,
@@ -234,7 +233,7 @@ namespace MovieCollection.Providers
                 ThemeColor = ThemeColorValues.Text1
             };
 
-            var LeftBorder = new LeftBorder
+            var leftBorder = new LeftBorder
             {
                 Color = "000000",
                 Size = 4U,
@@ -243,7 +242,7 @@ namespace MovieCollection.Providers
                 ThemeColor = ThemeColorValues.Text1
             };
 
-            var BottomBorder = new BottomBorder
+            var bottomBorder = new BottomBorder
             {
                 Color = "000000",
                 Size = 4U,
@@ -252,7 +251,7 @@ namespace MovieCollection.Providers
                 ThemeColor = ThemeColorValues.Text1
             };
 
-            var RightBorder = new RightBorder
+            var rightBorder = new RightBorder
             {
                 Color = "000000",
                 Size = 4U,
@@ -261,7 +260,7 @@ namespace MovieCollection.Providers
                 ThemeColor = ThemeColorValues.Text1
             };
 
-            var InsideHorizontalBorder = new InsideHorizontalBorder
+            var insideHorizontalBorder = new InsideHorizontalBorder
             {
                 Color = "000000",
                 Size = 4U,
@@ -270,7 +269,7 @@ namespace MovieCollection.Providers
                 ThemeColor = ThemeColorValues.Text1
             };
 
-            var InsideVerticalBorder = new InsideVerticalBorder
+            var insideVerticalBorder = new InsideVerticalBorder
             {
                 Color = "000000",
                 Size = 4U,
@@ -279,12 +278,12 @@ namespace MovieCollection.Providers
                 ThemeColor = ThemeColorValues.Text1
             };
 
-            tableBorders.Append(TopBorder);
-            tableBorders.Append(LeftBorder);
-            tableBorders.Append(BottomBorder);
-            tableBorders.Append(RightBorder);
-            tableBorders.Append(InsideHorizontalBorder);
-            tableBorders.Append(InsideVerticalBorder);
+            tableBorders.Append(topBorder);
+            tableBorders.Append(leftBorder);
+            tableBorders.Append(bottomBorder);
+            tableBorders.Append(rightBorder);
+            tableBorders.Append(insideHorizontalBorder);
+            tableBorders.Append(insideVerticalBorder);
 
             return tableBorders;
         }

@@ -1,4 +1,5 @@
 using Microsoft.Win32.TaskScheduler;
+using MovieCollection.Constants;
 using Serilog;
 using System;
 using System.Security.Principal;
@@ -25,7 +26,7 @@ namespace MovieCollection.Services
                 td.Triggers.Add(new DailyTrigger(1) { DaysInterval = 1, StartBoundary = DateTime.Parse("08:00:00") });
 
                 // Create an action that will launch Movie Collection whenever the trigger fires.
-                td.Actions.Add(new ExecAction(appPath, "-tvschedule", null));
+                td.Actions.Add(new ExecAction(appPath, Arguments.Schedule, null));
 
                 // Other settings.
                 td.Settings.StartWhenAvailable = true;
@@ -52,7 +53,7 @@ namespace MovieCollection.Services
                 td.Triggers.Add(new DailyTrigger(1) { DaysInterval = 2 });
 
                 // Create an action that will launch Movie Collection whenever the trigger fires.
-                td.Actions.Add(new ExecAction(appPath, "-autobackup", null));
+                td.Actions.Add(new ExecAction(appPath, Arguments.AutoBackup, null));
 
                 // Other settings.
                 td.Settings.StartWhenAvailable = true;
