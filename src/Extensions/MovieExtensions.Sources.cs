@@ -50,8 +50,8 @@ namespace MovieCollection
             
             if (movie.Source == Source.TheMovieDatabase)
             {
-                var plural = movie.IsSeries ? "tv" : "movie";
-                return $"https://www.themoviedb.org/{plural}/{movie.SourceId}";
+                var mediaType = movie.IsSeries ? "tv" : "movie";
+                return $"https://www.themoviedb.org/{mediaType}/{movie.SourceId}";
             }
 
             else if (movie.Source == Source.MyAnimeList)

@@ -9,16 +9,16 @@ namespace MovieCollection
     {
         public static async Task<MovieViewModel> GetSingleMovieByNameAsync(this IMovieSource movieSource, string name, MovieType type, string year = "")
         {
-            if (movieSource is ISupportSingle ss)
+            if (movieSource is ISupportSingle singleSource)
             {
-                return await ss.SearchByNameSingleAsync(name, type, year);
+                return await singleSource.SearchByNameSingleAsync(name, type, year);
             }
 
-            var query = (await movieSource.SearchByNameAsync(name, type, year))?.FirstOrDefault();
+            var firstResult = (await movieSource.SearchByNameAsync(name, type, year))?.FirstOrDefault();
 
-            return query is null
+            return firstResult is null
                 ? throw new MovieNotFoundException()
-                : await movieSource.GetMovieBySourceIdAsync(query.SourceId, query.Type);
+                : await movieSource.GetMovieBySourceIdAsync(firstResult.SourceId, firstResult.Type);
 
         }
     }

@@ -5,7 +5,7 @@ namespace MovieCollection.MovieLibrary
     /// <summary>
     /// Contains extension methods for movie view models.
     /// </summary>
-    public static class StringExtensions
+    public static class MovieViewModelExtensions
     {
         public static string GetAlternativeTitleOrDefault(this MovieViewModel movie)
         {

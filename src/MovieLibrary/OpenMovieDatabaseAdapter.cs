@@ -62,9 +62,9 @@ namespace MovieCollection.MovieLibrary
                 ? new SeasonViewModel(season) { Title = result.Title, Episodes = GetViewModel(result.Episodes, season)?.ToList() ?? new List<EpisodeViewModel>(), Source = Source.OpenMovieDatabase, SourceObject = result }
                 : throw new Exception(result.Error);
         }
-        public Task<string> GetSourceIdByImdbIdAsync(string imdbid)
+        public Task<string> GetSourceIdByImdbIdAsync(string imdbId)
         {
-            return Task.FromResult(imdbid);
+            return Task.FromResult(imdbId);
         }
         public async Task<EpisodeViewModel> GetEpisodeBySourceIdAsync(string sourceId, int season, int episode)
         {
@@ -92,7 +92,7 @@ namespace MovieCollection.MovieLibrary
         }
         private static MovieViewModel GetViewModel(OpenMovieDatabase.Models.Movie movie)
         {
-            var result = new MovieViewModel()
+            return new MovieViewModel()
             {
                 SourceId = movie.ImdbId,
                 Title = movie.Title,
@@ -117,7 +117,6 @@ namespace MovieCollection.MovieLibrary
                 Source = Source.OpenMovieDatabase,
                 SourceObject=movie
             };
-            return result;
         }
         private static string GetSingleYear(string year)
         {
@@ -131,7 +130,7 @@ namespace MovieCollection.MovieLibrary
         }
         private static MovieViewModel GetViewModel(OpenMovieDatabase.Models.SearchItem movie)
         {
-            var result = new MovieViewModel()
+            return new MovieViewModel()
             {
                 SourceId = movie.ImdbId,
                 Title = movie.Title,
@@ -142,12 +141,10 @@ namespace MovieCollection.MovieLibrary
                 Source = Source.OpenMovieDatabase,
                 SourceObject = movie
             };
-            return result;
         }
         private static ActorViewModel GetActorViewModel(string value)
         {
-            var result = new ActorViewModel() { Name = value };
-            return result;
+            return new ActorViewModel() { Name = value };
         }
         private static IEnumerable<string> SplitItems(string value)
         {
@@ -165,7 +162,7 @@ namespace MovieCollection.MovieLibrary
                 _ => throw new NotSupportedException(),
             };
         }
-        private static MovieCollection.OpenMovieDatabase.Enums.SearchType GetSearchType(MovieType type)
+        private static SearchType GetSearchType(MovieType type)
         {
             return type switch
             {

@@ -320,8 +320,7 @@ namespace MovieCollection.MovieLibrary
 
             foreach (var item in results
                 .SelectMany(result => result.ReleaseDates
-                    .Where(item => !string.IsNullOrWhiteSpace(item.Certification))
-                    .Select(item => item)))
+                    .Where(item => !string.IsNullOrWhiteSpace(item.Certification))))
             {
                 return item.Certification;
             }
@@ -329,9 +328,9 @@ namespace MovieCollection.MovieLibrary
             return string.Empty;
         }
 
-        private static string GetlanguageName(string letter)
+        private static string GetLanguageName(string code)
         {
-            switch (letter)
+            switch (code)
             {
                 case "cn":
                     return "Chinese";
@@ -340,24 +339,24 @@ namespace MovieCollection.MovieLibrary
                 default:
                 try
                 {
-                    return new CultureInfo(letter).EnglishName;
+                    return new CultureInfo(code).EnglishName;
                 }
                 catch (CultureNotFoundException)
                 {
-                    return letter;
+                    return code;
                 }
             }
         }
 
-        private static string GetCountryName(string letter)
+        private static string GetCountryName(string code)
         {
             try
             {
-                return new RegionInfo(letter).EnglishName;
+                return new RegionInfo(code).EnglishName;
             }
             catch (ArgumentException)
             {
-                return letter;
+                return code;
             }
         }
 
@@ -413,75 +412,75 @@ namespace MovieCollection.MovieLibrary
             return date.Substring(0, 4);
         }
 
-        private MovieViewModel GetAdditional(MovieViewModel model, MovieDetails moviedetails)
+        private MovieViewModel GetAdditional(MovieViewModel model, MovieDetails movieDetails)
         {
-            model.ImdbId = moviedetails.ImdbId;
-            model.Runtime = moviedetails.Runtime?.ToString(CultureInfo.InvariantCulture);
+            model.ImdbId = movieDetails.ImdbId;
+            model.Runtime = movieDetails.Runtime?.ToString(CultureInfo.InvariantCulture);
             if (string.IsNullOrEmpty(model.Language))
             {
-                model.Language = moviedetails.SpokenLanguages
+                model.Language = movieDetails.SpokenLanguages
                     .Where(l => !string.IsNullOrEmpty(l.Name))
                     .Select(l => l.Name)
                     .FirstOrDefault();
             }
 
-            var country = moviedetails.ProductionCountries?.FirstOrDefault();
+            var country = movieDetails.ProductionCountries?.FirstOrDefault();
             if (country != null)
             {
                 model.Country = GetNormalizedCountryName(country.Name);
             }
 
-            model.Directors = moviedetails.Credits?.Crew?
+            model.Directors = movieDetails.Credits?.Crew?
                 .Where(x => x.Job == "Director" || x.Job == "Directing")
                 .Select(x => x.Name)
                 .ToList();
 
-            model.Writers = moviedetails.Credits?.Crew?
+            model.Writers = movieDetails.Credits?.Crew?
                 .Where(x => x.Job == "Writer" || x.Job == "Screenplay" || x.Job == "Writing")
                 .Select(x => x.Name)
                 .ToList();
 
-            model.Genres = moviedetails.Genres
+            model.Genres = movieDetails.Genres
                 .Select(x => x.Name)
                 .ToList();
 
-            model.Cast = moviedetails.Credits?.Cast?
+            model.Cast = movieDetails.Credits?.Cast?
                 .Select(x => GetViewModel(x))
                 .ToList();
 
-            model.Rated = GetRated(moviedetails.ReleaseDates?.Results.Where(x => x.Iso31661 == "US"));
+            model.Rated = GetRated(movieDetails.ReleaseDates?.Results.Where(x => x.Iso31661 == "US"));
             if (string.IsNullOrWhiteSpace(model.Rated))
             {
-                model.Rated = GetRated(moviedetails.ReleaseDates?.Results.Where(x => x.Iso31661 == "GB"));
+                model.Rated = GetRated(movieDetails.ReleaseDates?.Results.Where(x => x.Iso31661 == "GB"));
             }
 
             if (string.IsNullOrWhiteSpace(model.Rated))
             {
-                model.Rated = GetRated(moviedetails.ReleaseDates?.Results.Where(x => x.Iso31661 == "CA"));
+                model.Rated = GetRated(movieDetails.ReleaseDates?.Results.Where(x => x.Iso31661 == "CA"));
             }
 
             if (string.IsNullOrWhiteSpace(model.Rated))
             {
-                model.Rated = GetRated(moviedetails.ReleaseDates?.Results.Where(x => x.Iso31661 == "DE"));
+                model.Rated = GetRated(movieDetails.ReleaseDates?.Results.Where(x => x.Iso31661 == "DE"));
             }
 
             if (string.IsNullOrWhiteSpace(model.Rated))
             {
-                model.Rated = GetRated(moviedetails.ReleaseDates?.Results.Where(x => x.Iso31661 == "FR"));
+                model.Rated = GetRated(movieDetails.ReleaseDates?.Results.Where(x => x.Iso31661 == "FR"));
             }
 
             if (string.IsNullOrWhiteSpace(model.Rated))
             {
-                model.Rated = GetRated(moviedetails.ReleaseDates?.Results);
+                model.Rated = GetRated(movieDetails.ReleaseDates?.Results);
             }
 
             if (model.Rated == "-")
             {
-                model.Rated = GetRated(moviedetails.ReleaseDates?.Results);
+                model.Rated = GetRated(movieDetails.ReleaseDates?.Results);
             }
 
             model.Source = Source.TheMovieDatabase;
-            model.SourceObject = moviedetails;
+            model.SourceObject = movieDetails;
 
             return model;
         }
@@ -521,9 +520,9 @@ namespace MovieCollection.MovieLibrary
                     .ToList();
                 if (model.Writers == null || !model.Writers.Any())
                 {
-                    var run = tvshow.CreatedBy
+                    var creators = tvshow.CreatedBy
                         .Select(x => x.Name).ToList();
-                    if (run == null || !run.Any())
+                    if (creators == null || !creators.Any())
                     {
                         model.Writers = tvshow.Credits.Crew
                             .Where(x => x.Job == "Executive Producer")
@@ -532,7 +531,7 @@ namespace MovieCollection.MovieLibrary
                     }
                     else
                     {
-                        model.Writers = run;
+                        model.Writers = creators;
                     }
                 }
             }
@@ -553,7 +552,7 @@ namespace MovieCollection.MovieLibrary
                 Overview = movie.Overview,
                 ReleaseDate = movie.ReleaseDate,
                 Year = GetYearFromDate(movie.ReleaseDate),
-                Language = GetlanguageName(movie.OriginalLanguage),
+                Language = GetLanguageName(movie.OriginalLanguage),
                 PosterUrl = _service.GetPosterImageUrl(movie.PosterPath, PosterSize),
                 SourceId = movie.Id.ToString(CultureInfo.InvariantCulture),
             };
@@ -568,7 +567,7 @@ namespace MovieCollection.MovieLibrary
                 Overview = tvshow.Overview,
                 ReleaseDate = tvshow.FirstAirDate,
                 Year = GetYearFromDate(tvshow.FirstAirDate),
-                Language = GetlanguageName(tvshow.OriginalLanguage),
+                Language = GetLanguageName(tvshow.OriginalLanguage),
                 PosterUrl = _service.GetPosterImageUrl(tvshow.PosterPath, PosterSize),
                 SourceId = tvshow.Id.ToString(CultureInfo.InvariantCulture),
             };
