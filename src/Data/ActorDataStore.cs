@@ -17,10 +17,10 @@ namespace MovieCollection.Data
                 cmd.Parameters.AddWithValue("name", name);
 
                 await con.OpenAsync();
-                var x = await cmd.ExecuteScalarAsync();
+                var id = await cmd.ExecuteScalarAsync();
                 con.Close();
 
-                return (long)x;
+                return (long)id;
             }
         }
 
@@ -91,9 +91,9 @@ namespace MovieCollection.Data
                 cmd.Parameters.AddWithValue("id", actorId);
 
                 await con.OpenAsync();
-                var x = await cmd.ExecuteScalarAsync();
+                var count = await cmd.ExecuteScalarAsync();
 
-                if ((int)x != 0)
+                if ((int)count != 0)
                     throw new Exception("برای این بازیگر فیلم ثبت شده است. حذف امکان پذیر نیست.\u200F");
 
                 cmd.CommandText = "DELETE FROM tbl_actors WHERE a_id = @id";

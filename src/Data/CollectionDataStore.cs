@@ -16,10 +16,10 @@ namespace MovieCollection.Data
                 cmd.Parameters.AddWithValue("name", name);
 
                 await con.OpenAsync();
-                var x = await cmd.ExecuteScalarAsync();
+                var count = await cmd.ExecuteScalarAsync();
                 con.Close();
 
-                return (int)x != 0;
+                return (int)count != 0;
             }
         }
 
@@ -53,10 +53,10 @@ namespace MovieCollection.Data
                 cmd.Parameters.AddWithValue("name", name);
 
                 await con.OpenAsync();
-                var x = await cmd.ExecuteScalarAsync();
+                var id = await cmd.ExecuteScalarAsync();
                 con.Close();
 
-                return (long)x;
+                return (long)id;
             }
         }
 

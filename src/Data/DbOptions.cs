@@ -15,9 +15,9 @@ namespace MovieCollection.Data
         private static string GetConnectionString(string dataSource, string initialCatalog, string attachFileName)
         {
             if (string.IsNullOrEmpty(dataSource))
-                throw new ArgumentException("'dataSource' cannot be null or empty.", "dataSource");
+                throw new ArgumentException($"'{nameof(dataSource)}' cannot be null or empty.", nameof(dataSource));
             if (string.IsNullOrEmpty(initialCatalog))
-                throw new ArgumentException("'initialCatalog' cannot be null or empty.", "initialCatalog");
+                throw new ArgumentException($"'{nameof(initialCatalog)}' cannot be null or empty.", nameof(initialCatalog));
 
             var builder = new SqlConnectionStringBuilder
             {

@@ -17,10 +17,10 @@ namespace MovieCollection.Data
                 cmd.Parameters.AddWithValue("name", name);
 
                 await con.OpenAsync();
-                var x = await cmd.ExecuteScalarAsync();
+                var id = await cmd.ExecuteScalarAsync();
                 con.Close();
 
-                return (long)x;
+                return (long)id;
             }
         }
 
@@ -77,8 +77,7 @@ namespace MovieCollection.Data
 
             if (id == null)
             {
-                var result = await AddNewDirectorAsync(name);
-                id = result;
+                id = await AddNewDirectorAsync(name);
             }
 
             return id.Value;
@@ -95,9 +94,9 @@ namespace MovieCollection.Data
                 cmd.Parameters.AddWithValue("id", directorId);
 
                 await con.OpenAsync();
-                var x = await cmd.ExecuteScalarAsync();
+                var count = await cmd.ExecuteScalarAsync();
 
-                if ((int)x != 0)
+                if ((int)count != 0)
                     throw new Exception("برای این کارگردان فیلم ثبت شده است. حذف امکان پذیر نیست.\u200F");
 
                 cmd.Connection = con;

@@ -1,6 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
+using System.Threading.Tasks;
 using Dapper;
 
 namespace MovieCollection.Data
@@ -15,37 +17,37 @@ namespace MovieCollection.Data
             }
         }
 
-        public static async System.Threading.Tasks.Task<Models.Movie> GetMovieByIdAsync(long movieId)
+        public static async Task<Models.Movie> GetMovieByIdAsync(long movieId)
         {
             using var connection = new SqlConnection(DbOptions.ConnectionString);
             return await connection.QueryFirstOrDefaultAsync<Models.Movie>("SELECT m_id Id, m_name Name, m_year Year, m_rating Rating, m_releasedate ReleaseDate, m_duration Duration, m_type IsSeries, m_writer Writers, m_country Country, m_language Language, m_imdbID ImdbId, m_plot Plot, m_imdbscore ImdbScore, m_metascore MetaScore, m_myscore UserScore, m_awards Awards, m_watched IsWatched, f_id FolderId, m_date Date, m_quality Quality, m_doublage IsDubbed, m_doublelang IsDoubleLanguage, m_rottenscore RottenScore, m_isfavorite IsFavorite, m_isschedule IsSchedule, m_originalname OriginalName, m_originalplot OriginalPlot, m_source Source, m_sourceid SourceId, m_notes Notes FROM tbl_movies WHERE m_id = @MovieId", new { MovieId = movieId });
         }
 
-        public static async System.Threading.Tasks.Task<Models.Movie> GetMovieByImdbIdAsync(string imdbId)
+        public static async Task<Models.Movie> GetMovieByImdbIdAsync(string imdbId)
         {
             using var connection = new SqlConnection(DbOptions.ConnectionString);
             return await connection.QueryFirstOrDefaultAsync<Models.Movie>("SELECT m_id Id, m_imdbID ImdbId, f_id FolderId FROM tbl_movies WHERE m_imdbID = @ImdbId", new { ImdbId = imdbId });
         }
 
-        public static async System.Threading.Tasks.Task<List<Models.Actor>> GetTopMovieActorsAsync(long movieId)
+        public static async Task<List<Models.Actor>> GetTopMovieActorsAsync(long movieId)
         {
             using var connection = new SqlConnection(DbOptions.ConnectionString);
             return (await connection.QueryAsync<Models.Actor>("SELECT TOP 7 tbl_actors.a_id Id, tbl_actors.a_name Name FROM tbl_actors INNER JOIN tbl_movie_actors ON tbl_actors.a_id = tbl_movie_actors.a_id WHERE m_id = @MovieId ORDER BY tbl_movie_actors.ma_id", new { MovieId = movieId })).AsList();
         }
 
-        public static async System.Threading.Tasks.Task<List<Models.Genre>> GetMovieGenresAsync(long movieId)
+        public static async Task<List<Models.Genre>> GetMovieGenresAsync(long movieId)
         {
             using var connection = new SqlConnection(DbOptions.ConnectionString);
             return (await connection.QueryAsync<Models.Genre>("SELECT g_id Id, g_name Name FROM vw_genres WHERE m_id = @MovieId ORDER BY g_name", new { MovieId = movieId })).AsList();
         }
 
-        public static async System.Threading.Tasks.Task<List<Models.Director>> GetMovieDirectorsAsync(long movieId)
+        public static async Task<List<Models.Director>> GetMovieDirectorsAsync(long movieId)
         {
             using var connection = new SqlConnection(DbOptions.ConnectionString);
             return (await connection.QueryAsync<Models.Director>("SELECT d_id Id, d_name Name FROM vw_directors WHERE m_id = @MovieId", new { MovieId = movieId })).AsList();
         }
 
-        public static async System.Threading.Tasks.Task<List<Models.Movie>> GetMovieImdbIdsAsync()
+        public static async Task<List<Models.Movie>> GetMovieImdbIdsAsync()
         {
             using var connection = new SqlConnection(DbOptions.ConnectionString);
             return (await connection.QueryAsync<Models.Movie>("SELECT m_id Id, m_imdbid ImdbId FROM tbl_movies")).AsList();
@@ -61,7 +63,7 @@ namespace MovieCollection.Data
             return new SqlConnection(DbOptions.ConnectionString).Query<string>("SELECT DISTINCT m_language FROM tbl_movies ORDER By m_language");
         }
 
-        public static async System.Threading.Tasks.Task<long?> GetMovieBaseFolderAsync(long movieId)
+        public static async Task<long?> GetMovieBaseFolderAsync(long movieId)
         {
             using var con = new SqlConnection(DbOptions.ConnectionString);
             using var cmd = new SqlCommand("SELECT TOP 1 f_id FROM tbl_movies WHERE m_id = @movieId", con);
@@ -71,10 +73,10 @@ namespace MovieCollection.Data
             var result = await cmd.ExecuteScalarAsync();
             con.Close();
 
-            return result != null && result != System.DBNull.Value ? (long?)result : null;
+            return result != null && result != DBNull.Value ? (long?)result : null;
         }
 
-        public static async System.Threading.Tasks.Task<long?> GetMovieIdByNameAsync(string name, string year)
+        public static async Task<long?> GetMovieIdByNameAsync(string name, string year)
         {
             using var connection = new SqlConnection(DbOptions.ConnectionString);
             var id = await connection.ExecuteScalarAsync<long?>("SELECT TOP 1 m_id FROM tbl_movies WHERE m_name = @Name AND m_year = @Year", new { Name = name, Year = year });
@@ -88,7 +90,7 @@ namespace MovieCollection.Data
             return id;
         }
 
-        public static async System.Threading.Tasks.Task<long?> GetMovieIdByImdbIdAsync(string imdbId)
+        public static async Task<long?> GetMovieIdByImdbIdAsync(string imdbId)
         {
             using var connection = new SqlConnection(DbOptions.ConnectionString);
             var id = await connection.ExecuteScalarAsync<long?>("SELECT TOP 1 m_id FROM tbl_movies WHERE m_imdbID = @ImdbId", new { ImdbId = imdbId });
@@ -102,14 +104,14 @@ namespace MovieCollection.Data
             return id;
         }
 
-        public static async System.Threading.Tasks.Task<long?> GetMovieIdBySourceIdAsync(Models.MovieSource source, int sourceId)
+        public static async Task<long?> GetMovieIdBySourceIdAsync(Models.MovieSource source, int sourceId)
         {
             using var connection = new SqlConnection(DbOptions.ConnectionString);
             var id = await connection.ExecuteScalarAsync<long?>("SELECT TOP 1 m_id FROM tbl_movies WHERE m_source = @Source AND m_sourceid = @SourceId", new { Source = source, SourceId = sourceId });
             return id;
         }
 
-        public static async System.Threading.Tasks.Task<long> AddNewMovieAsync(Models.Movie movie)
+        public static async Task<long> AddNewMovieAsync(Models.Movie movie)
         {
             const string query =
                 "INSERT INTO tbl_movies " +
@@ -131,7 +133,7 @@ namespace MovieCollection.Data
             cmd.Parameters.AddWithValue("m_duration", movie.Duration.TruncateOrEmpty(15));
             cmd.Parameters.AddWithValue("m_country", movie.Country.TruncateOrEmpty(100));
             cmd.Parameters.AddWithValue("m_language", movie.Language.TruncateOrEmpty(100));
-            cmd.Parameters.AddWithValue("m_imdbID", movie.ImdbId ?? (object)System.DBNull.Value);
+            cmd.Parameters.AddWithValue("m_imdbID", movie.ImdbId ?? (object)DBNull.Value);
             cmd.Parameters.AddWithValue("m_myscore", movie.UserScore);
             cmd.Parameters.AddWithValue("m_watched", movie.IsWatched);
             cmd.Parameters.AddWithValue("m_date", movie.Date);
@@ -150,7 +152,7 @@ namespace MovieCollection.Data
             }
             else
             {
-                cmd.Parameters.AddWithValue("m_imdbscore", System.DBNull.Value);
+                cmd.Parameters.AddWithValue("m_imdbscore", DBNull.Value);
             }
 
             if (movie.MetaScore.HasValue)
@@ -159,7 +161,7 @@ namespace MovieCollection.Data
             }
             else
             {
-                cmd.Parameters.AddWithValue("m_metascore", System.DBNull.Value);
+                cmd.Parameters.AddWithValue("m_metascore", DBNull.Value);
             }
 
             if (movie.RottenScore.HasValue)
@@ -168,7 +170,7 @@ namespace MovieCollection.Data
             }
             else
             {
-                cmd.Parameters.AddWithValue("m_rottenscore", System.DBNull.Value);
+                cmd.Parameters.AddWithValue("m_rottenscore", DBNull.Value);
             }
 
             if (movie.Source.HasValue)
@@ -177,7 +179,7 @@ namespace MovieCollection.Data
             }
             else
             {
-                cmd.Parameters.AddWithValue("m_source", System.DBNull.Value);
+                cmd.Parameters.AddWithValue("m_source", DBNull.Value);
             }
 
             if (movie.SourceId.HasValue)
@@ -186,7 +188,7 @@ namespace MovieCollection.Data
             }
             else
             {
-                cmd.Parameters.AddWithValue("m_sourceid", System.DBNull.Value);
+                cmd.Parameters.AddWithValue("m_sourceid", DBNull.Value);
             }
 
             if (!string.IsNullOrWhiteSpace(movie.Notes))
@@ -195,17 +197,17 @@ namespace MovieCollection.Data
             }
             else
             {
-                cmd.Parameters.AddWithValue("m_notes", System.DBNull.Value);
+                cmd.Parameters.AddWithValue("m_notes", DBNull.Value);
             }
 
             await con.OpenAsync();
-            var ur = (long)(await cmd.ExecuteScalarAsync());
+            var id = (long)(await cmd.ExecuteScalarAsync());
             con.Close();
 
-            return ur;
+            return id;
         }
 
-        public static async System.Threading.Tasks.Task UpdateMovieAsync(long movieId, string name, string year, string rating, string releaseDate, string duration, bool isSeries, string writer, string country, string language, string plot, string awards, string notes)
+        public static async Task UpdateMovieAsync(long movieId, string name, string year, string rating, string releaseDate, string duration, bool isSeries, string writer, string country, string language, string plot, string awards, string notes)
         {
             const string query =
                 "UPDATE tbl_movies SET " +
@@ -235,7 +237,7 @@ namespace MovieCollection.Data
             con.Close();
         }
 
-        public static async System.Threading.Tasks.Task UpdateMovieAsync(long movieId, Models.Movie movie)
+        public static async Task UpdateMovieAsync(long movieId, Models.Movie movie)
         {
             const string query =
                 "UPDATE tbl_movies SET " +
@@ -265,7 +267,7 @@ namespace MovieCollection.Data
             con.Close();
         }
 
-        public static async System.Threading.Tasks.Task AddMovieToCollectionAsync(long movieId, long collectionId)
+        public static async Task AddMovieToCollectionAsync(long movieId, long collectionId)
         {
             const string query = "INSERT INTO tbl_collection_movies (c_id,m_id) VALUES (@c_id,@m_id)";
 
@@ -368,7 +370,7 @@ namespace MovieCollection.Data
             c.Close();
         }
 
-        public static async System.Threading.Tasks.Task<long> SetMovieBaseFolderAsync(long movieId, long folderId)
+        public static async Task<long> SetMovieBaseFolderAsync(long movieId, long folderId)
         {
             const string query = "UPDATE tbl_movies SET f_id=@f_id WHERE m_id=@m_id";
 
@@ -384,7 +386,7 @@ namespace MovieCollection.Data
             return folderId;
         }
 
-        public static async System.Threading.Tasks.Task<bool> SetMovieWatchedAsync(long movieId, bool value)
+        public static async Task<bool> SetMovieWatchedAsync(long movieId, bool value)
         {
             const string query = "UPDATE tbl_movies SET m_watched=@m_watched WHERE m_id=@m_id";
 
@@ -400,7 +402,7 @@ namespace MovieCollection.Data
             return value;
         }
 
-        public static async System.Threading.Tasks.Task<bool> SetMovieFavoriteAsync(long movieId, bool value)
+        public static async Task<bool> SetMovieFavoriteAsync(long movieId, bool value)
         {
             const string query = "UPDATE tbl_movies SET m_isfavorite=@m_isfavorite WHERE m_id=@m_id";
             using var con = new SqlConnection(DbOptions.ConnectionString);
@@ -415,7 +417,7 @@ namespace MovieCollection.Data
             return value;
         }
 
-        public static async System.Threading.Tasks.Task<bool> SetMovieScheduleAsync(long movieId, bool value)
+        public static async Task<bool> SetMovieScheduleAsync(long movieId, bool value)
         {
             const string query = "UPDATE tbl_movies SET m_isschedule=@m_isschedule WHERE m_id=@m_id";
 
@@ -439,7 +441,7 @@ namespace MovieCollection.Data
             return c.Query<Models.Movie>(query).AsList();
         }
 
-        public static async System.Threading.Tasks.Task SetMovieUserScoreAsync(long movieId, int score)
+        public static async Task SetMovieUserScoreAsync(long movieId, int score)
         {
             const string query = "UPDATE tbl_movies SET m_myscore=@m_myscore WHERE m_id=@m_id";
 
@@ -453,7 +455,7 @@ namespace MovieCollection.Data
             con.Close();
         }
 
-        public static async System.Threading.Tasks.Task SetMovieRatingsAsync(long movieId, decimal? imdbScore, int? metaScore, int? rottenScore)
+        public static async Task SetMovieRatingsAsync(long movieId, decimal? imdbScore, int? metaScore, int? rottenScore)
         {
             const string query = "UPDATE tbl_movies SET m_metascore=@m_metascore, m_imdbscore=@m_imdbscore, m_rottenscore=@m_rottenscore WHERE m_id=@m_id";
 
@@ -467,7 +469,7 @@ namespace MovieCollection.Data
             }
             else
             {
-                cmd.Parameters.AddWithValue("m_imdbscore", System.DBNull.Value);
+                cmd.Parameters.AddWithValue("m_imdbscore", DBNull.Value);
             }
 
             if (metaScore.HasValue)
@@ -476,7 +478,7 @@ namespace MovieCollection.Data
             }
             else
             {
-                cmd.Parameters.AddWithValue("m_metascore", System.DBNull.Value);
+                cmd.Parameters.AddWithValue("m_metascore", DBNull.Value);
             }
 
             if (rottenScore.HasValue)
@@ -485,7 +487,7 @@ namespace MovieCollection.Data
             }
             else
             {
-                cmd.Parameters.AddWithValue("m_rottenscore", System.DBNull.Value);
+                cmd.Parameters.AddWithValue("m_rottenscore", DBNull.Value);
             }
 
             await con.OpenAsync();
@@ -493,7 +495,7 @@ namespace MovieCollection.Data
             con.Close();
         }
 
-        public static async System.Threading.Tasks.Task SetMovieQualityAsync(long movieId, string quality)
+        public static async Task SetMovieQualityAsync(long movieId, string quality)
         {
             const string query = "UPDATE tbl_movies SET m_quality=@m_quality WHERE m_id=@m_id";
 
@@ -515,7 +517,7 @@ namespace MovieCollection.Data
             con.Close();
         }
 
-        public static async System.Threading.Tasks.Task SetMovieDubbedAsync(long movieId, bool value)
+        public static async Task SetMovieDubbedAsync(long movieId, bool value)
         {
             const string query = "UPDATE tbl_movies SET m_doublage=@m_doublage WHERE m_id=@m_id";
 
@@ -557,7 +559,7 @@ namespace MovieCollection.Data
             c.Close();
         }
 
-        public static async System.Threading.Tasks.Task<int> GetMoviesCountAsync(string attachConnectionString)
+        public static async Task<int> GetMoviesCountAsync(string attachConnectionString)
         {
             const string query = "SELECT count(m_id) FROM tbl_movies";
 
@@ -570,14 +572,14 @@ namespace MovieCollection.Data
             return (int)result;
         }
 
-        public static async System.Threading.Tasks.Task<int> DeleteMoviesByFolderIdAsync(long folderId)
+        public static async Task<int> DeleteMoviesByFolderIdAsync(long folderId)
         {
             using var connection = new SqlConnection(DbOptions.ConnectionString);
             await connection.ExecuteAsync("DELETE FROM tbl_collection_movies WHERE m_id IN (SELECT m_id FROM tbl_movies WHERE f_id = @FolderId)", new { FolderId = folderId });
             return await connection.ExecuteAsync("DELETE FROM tbl_movies WHERE f_id = @FolderId", new { FolderId = folderId });
         }
 
-        public static async System.Threading.Tasks.Task DeleteAllMovieCollectionsAsync()
+        public static async Task DeleteAllMovieCollectionsAsync()
         {
             const string query = "DELETE FROM tbl_collection_movies";
 
@@ -588,7 +590,7 @@ namespace MovieCollection.Data
             con.Close();
         }
 
-        public static async System.Threading.Tasks.Task DeleteAllMoviesAsync()
+        public static async Task DeleteAllMoviesAsync()
         {
             const string query = "DELETE FROM tbl_movies";
 

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Threading.Tasks;
 using Dapper;
-using static MovieCollection.Data.StringExtensions;
 
 namespace MovieCollection.Data
 {
@@ -15,8 +14,7 @@ namespace MovieCollection.Data
             var query = @"SELECT file_id Id, file_se Season, file_ep Episode, file_desc Description, file_path Path, file_watched IsWatched, file_havesub HasSubtitle FROM tbl_files WHERE file_id = @FileId";
             using (var connection = new SqlConnection(DbOptions.ConnectionString))
             {
-                var folder = connection.QueryFirstOrDefault<Models.MovieFile>(query, new { FileId = fileId });
-                return folder;
+                return connection.QueryFirstOrDefault<Models.MovieFile>(query, new { FileId = fileId });
             }
         }
 
