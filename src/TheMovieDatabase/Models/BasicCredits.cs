@@ -1,11 +1,14 @@
+using System.Collections.Generic;
+using Newtonsoft.Json;
+
 namespace MovieCollection.TheMovieDatabase.Models
 {
 	public class BasicCredits<TCast, TCrew> where TCast : class where TCrew : class
 	{
-		[Newtonsoft.Json.JsonProperty("cast")]
-		public System.Collections.Generic.List<TCast> Cast { get; set; }
+		[JsonProperty("cast")]
+		public List<TCast> Cast { get; set; }
 
-		[Newtonsoft.Json.JsonProperty("crew")]
-		public System.Collections.Generic.List<TCrew> Crew { get; set; }
+		[JsonProperty("crew")]
+		public List<TCrew> Crew { get; set; }
 	}
 }
