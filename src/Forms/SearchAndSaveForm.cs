@@ -556,43 +556,10 @@ namespace MovieCollection.Forms
 
             if (omdb != null)
             {
-                ResetScores();
-
                 if (_model?.ImdbId == imdbId)
                     _model.SetRatings(omdb);
 
-                if (omdb.ImdbRating.HasValue)
-                {
-                    lbl_imdbscore.Visible = true;
-                    lbl_imdbscore.Text = omdb.ImdbRating.Value.ToString("N1");
-                    toolTip1.SetToolTip(lbl_imdbscore, "IMDb");
-                }
-
-                if (omdb.MetaScore.HasValue)
-                {
-                    lbl_metascore.Visible = true;
-                    lbl_metascore.Text = omdb.MetaScore.Value.ToString();
-                    toolTip1.SetToolTip(lbl_metascore, "Metacritic");
-
-                }
-
-                string votesText = omdb.ImdbVotes;
-                if (!string.IsNullOrWhiteSpace(votesText))
-                {
-                    lbl_imdbvoters.Visible = true;
-                    lbl_imdbvoters.Text = votesText;
-                    toolTip1.SetToolTip(lbl_imdbvoters, "تعداد رأی دهندگان IMDb");
-                }
-
-                if (omdb.RottenScore.HasValue)
-                {
-                    lbl_rottentomatoes.Visible = true;
-                    lbl_rottentomatoes.Text = $"{omdb.RottenScore.Value}%";
-                    toolTip1.SetToolTip(lbl_rottentomatoes, "Rotten Tomatoes");
-                }
-
-                btn_sep.Visible = lbl_imdbscore.Visible || lbl_imdbvoters.Visible ||
-                    lbl_metascore.Visible || lbl_rottentomatoes.Visible;
+                PreviewRatings(omdb);
             }
         }
 
