@@ -366,6 +366,8 @@ class Handler(BaseHTTPRequestHandler):
         self.send_response(status)
         self.send_header("Content-Type", kind)
         self.send_header("Content-Length", str(len(data)))
+        # Each answer ends its connection, so the client never sends on one that the server has closed.
+        self.send_header("Connection", "close")
         self.end_headers()
         self.wfile.write(data)
 
