@@ -16,15 +16,15 @@ namespace MovieCollection.Forms;
 public partial class FileManagerEditFileForm : BaseForm
 {
     private readonly long _fileId;
-    private Data.Models.MovieFile? _movieFile;
+    private Data.Models.MovieFile _movieFile;
     private readonly bool _isSeries;
     private readonly string _baseFolder;
-    private readonly string? _movieImdbId;
+    private readonly string _movieImdbId;
     private readonly MovieDetector _detector;
 
     #region Constructor
 
-    public FileManagerEditFileForm(long fileId, bool isSeries, string baseFolder, string? movieImdbId)
+    public FileManagerEditFileForm(long fileId, bool isSeries, string baseFolder, string movieImdbId)
     {
         InitializeComponent();
         _fileId = fileId;
@@ -87,7 +87,7 @@ public partial class FileManagerEditFileForm : BaseForm
 
     private void BrowseButton_Click(object sender, EventArgs e)
     {
-        OpenFileDialog? dialog = null;
+        OpenFileDialog dialog = null;
         try
         {
             dialog = new OpenFileDialog
