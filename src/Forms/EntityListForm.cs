@@ -69,10 +69,13 @@ namespace MovieCollection.Forms
 
         private void ShowItems()
         {
+            var selectedId = SelectedItem?.Id;
             var text = txt_search.Text.Trim();
             var items = _items.Where(x => GetName(x).IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0).ToList();
             dataGridView1.AutoGenerateColumns = false;
             dataGridView1.DataSource = items;
+            if (dataGridView1.Rows.Cast<DataGridViewRow>().FirstOrDefault(x => GetId(x.DataBoundItem) == selectedId) is { } row)
+                dataGridView1.CurrentCell = row.Cells[0];
             lbl_count.Text = $"تعداد: {items.Count}";
         }
 

@@ -70,6 +70,24 @@ namespace MovieCollection.Tests
             TestEnvironment.OnUiThread(() => movies = ((System.Collections.IList)Get<DataGridView>(form, "dataGridView_movies").DataSource)
                 .Cast<Models.ViewModels.CollectionMovieViewModel>().ToArray());
 
+            // Removing a member, with another collection listed first, keeps the window on this collection and refreshes its count.
+            (string Name, int Count) Selected() => ((string)Get<DataGridView>(form, "dataGridView1").SelectedRows[0].Cells[0].Value,
+                (int)Get<DataGridView>(form, "dataGridView1").SelectedRows[0].Cells[1].Value);
+            var before = (Name: "", Count: 0);
+            TestEnvironment.OnUiThread(() =>
+            {
+                before = Selected();
+                var grid = Get<DataGridView>(form, "dataGridView_movies");
+                var row = grid.Rows.Cast<DataGridViewRow>().First(x => ((Models.ViewModels.CollectionMovieViewModel)x.DataBoundItem).Title == "The Matrix");
+                typeof(DataGridView).GetMethod("OnCellContentClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(Get<DataGridViewColumn>(form, "ColumnAction").Index, row.Index) });
+            });
+            await WaitUntilAsync(() => !((System.Collections.IList)Get<DataGridView>(form, "dataGridView_movies").DataSource)
+                .Cast<Models.ViewModels.CollectionMovieViewModel>().Any(x => x.Title == "The Matrix"));
+            var after = before;
+            TestEnvironment.OnUiThread(() => after = Selected());
+            Assert.Equal(("The Matrix Collection", before.Count - 1), after);
+
             // Another collection chosen while the parts are on their way keeps its own (no) movies.
             var others = -1;
             TestEnvironment.OnUiThread(() =>
